@@ -1,0 +1,11 @@
+namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
+
+/// <summary>
+/// Gueltig is 0, so an unset status reads as Gueltig.
+/// </summary>
+public enum EntityStatus
+{
+    Gueltig,
+    Archiviert,
+    Versteckt
+}

@@ -1,0 +1,5 @@
+namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
+
+public partial record PasswordReset
+{
+}

@@ -1,0 +1,14 @@
+namespace ZeiterfassungSDK.Models
+{
+    /// <summary>
+    /// Outcomes of a password change; Other covers results outside these cases.
+    /// </summary>
+    public enum PasswordChangeStatus
+    {
+        Successful,
+        SamePassword,
+        PreviousPasswordWrong,
+        ServerError,
+        Other
+    }
+}
