@@ -8,19 +8,14 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 /// A break inside a Personalzeit. It carries its own MandantID, which has to match the parent's
 /// tenant, and nothing here enforces that.
 /// </summary>
-public record PersonalzeitUnterbrechung : EntityBase, IIdentifiable<int>, ITendantAuthorizable
+public partial record PersonalzeitUnterbrechung : ITendantAuthorizable
 {
-    public int Id { get; set; }
-
-    public int PersonalzeitID { get; set; }
-    public Personalzeit? Personalzeit { get; set; }
 
     /// <summary>
     /// Defaults to true, unlike Personalzeit.Gewertet, so a new break counts as evaluated unless
     /// set otherwise.
     /// </summary>
     public bool Gewertet { get; set; } = true; // wurden die minuten bereits gewertet?
-    public DateTime Start { get; set; }
     public DateTime? Ende { get; set; }
     public string? AnonymousNote { get; set; }
     public string? Bemerkung { get; set; }
@@ -35,11 +30,8 @@ public record PersonalzeitUnterbrechung : EntityBase, IIdentifiable<int>, ITenda
     public Mandant Mandant { get; set; } = null!;
 }
 
-public record PersonalzeitVerlaufEintrag : EntityBase, IIdentifiable<int>, ITendantAuthorizable
+public partial record PersonalzeitVerlaufEintrag : ITendantAuthorizable
 {
-    public int Id { get; set; }
-    public int PersonalzeitID { get; set; }
-    public Personalzeit? Personalzeit { get; set; }
 
     /// <summary>
     /// Set in UTC when the object is created, so compare it only with UTC values.

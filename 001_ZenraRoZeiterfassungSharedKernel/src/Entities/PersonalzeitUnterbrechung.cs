@@ -7,7 +7,7 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 /// Record equality compares every property, navigation included, so copies differ when only one has
 /// Personalzeit loaded.
 /// </summary>
-public record PersonalzeitUnterbrechung : ArchiveableEntityBase, IIdentifiable<int>
+public partial record PersonalzeitUnterbrechung : ArchiveableEntityBase, IIdentifiable<int>
 {
     public int Id { get; set; }
     public int PersonalzeitID { get; set; }

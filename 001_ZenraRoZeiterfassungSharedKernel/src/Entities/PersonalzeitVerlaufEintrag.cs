@@ -7,7 +7,7 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 /// Record equality compares all members, including Device, Genehmiger and both lookup navigations,
 /// so a matching Id alone does not make entries equal.
 /// </summary>
-public record PersonalzeitVerlaufEintrag : EntityBase, IIdentifiable<int>
+public partial record PersonalzeitVerlaufEintrag : EntityBase, IIdentifiable<int>
 {
     public int Id { get; set; }
     public string? WertAlt { get; set; }

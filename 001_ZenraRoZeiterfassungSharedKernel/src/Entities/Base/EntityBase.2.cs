@@ -6,7 +6,7 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 /// An abstract base record.
 /// The base class for entity DTO.
 /// </summary>
-public abstract record EntityBase 
+public abstract partial record EntityBase 
 {
     /// <summary>
     /// Gets or sets the "created at" date.

@@ -6,8 +6,7 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 /// Empty base record; derived record copy constructors chain to its compiler-generated copy
 /// constructor through base(original).
 /// </summary>
-[DataContract]
 [Serializable]
-public record EntityBase
+public partial record EntityBase
 {
 }

@@ -7,5 +7,7 @@ public enum EntityStatus
 {
     Gueltig,
     Archiviert,
-    Versteckt
+    Versteckt,
+    Active = Gueltig,
+    Aktiv = Gueltig
 }

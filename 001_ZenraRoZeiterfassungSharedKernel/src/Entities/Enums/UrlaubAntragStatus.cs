@@ -8,5 +8,9 @@ public enum UrlaubAntragStatus
     Beantragt,
     Abgelehnt,
     TeilweiseAkzeptiert,
-    Akzeptiert
+    Akzeptiert,
+
+    // Nummerierung der Antragsliste (0 offen, 1 abgelehnt, 2 genehmigt, 3 storniert)
+    Genehmigt = 2,
+    Storniert = 3
 }

@@ -1,0 +1,9 @@
+namespace ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums;
+
+/// <summary>
+/// Label-Schlüssel der Termine im Urlaubskalender
+/// </summary>
+public enum UrlauberaumtesterEnum
+{
+    Feiertag = 4
+}
