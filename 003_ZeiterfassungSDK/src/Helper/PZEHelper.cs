@@ -2,6 +2,7 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using ZeiterfassungSDK.Authentication;
 using ZeiterfassungSDK.Enums;
+using PersonalzeitVerlaufEintragFunktion = ZeiterfassungSDK.Enums.PersonalzeitVerlaufEintragFunktion;
 using ZeiterfassungSDK.Extentions;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;

@@ -42,7 +42,7 @@ public static class TerminalHelper
     /// </summary>
     public static async Task<bool> TerminalBuchungOffline()
     {
-        while (Buchungen.TryPeek(out var next) && next is not null)
+        while (Buchungen.Count > 0 && Buchungen.Peek() is not null)
         {
             Boolean Result = await TerminalRepository.Instance.CreateBuchung(Buchungen.Peek());
             if (!Result)

@@ -6,6 +6,7 @@ using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Enums;
 using ZeiterfassungSDK.Extentions;
 using ZeiterfassungSDK.Handler;
+using ZeiterfassungSDK.Models;
 using Newtonsoft.Json;
 using RestSharp;
 

@@ -6,6 +6,7 @@ using ZeiterfassungSDK.Classes;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Enums;
+using PersonalzeitVerlaufEintragFunktion = ZeiterfassungSDK.Enums.PersonalzeitVerlaufEintragFunktion;
 using ZeiterfassungSDK.Extentions;
 using ZeiterfassungSDK.Handler;
 using ZeiterfassungSDK.Models;

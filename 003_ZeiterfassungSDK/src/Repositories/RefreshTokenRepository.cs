@@ -3,7 +3,7 @@ using RestSharp;
 using ZeiterfassungSDK.Classes;
 using ZeiterfassungSDK.Core.Classes;
 using ZeiterfassungSDK.Handler;
-using RefreshToken = ZeiterfassungSDK.Models.RefreshToken;
+using RefreshToken = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.RefreshToken;
 
 namespace ZeiterfassungSDK.Repositories
 {

@@ -1,3 +1,4 @@
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.DTOs.Auswertung.Kontobuchung;
 namespace ZeiterfassungSDK.DTOs.Urlaub;
 
 /// <summary>

@@ -1,0 +1,6 @@
+namespace ZeiterfassungSDK.Classes;
+
+public class TokenCachingEventArgs : EventArgs
+{
+    public AuthenticateResponse? Token { get; set; }
+}

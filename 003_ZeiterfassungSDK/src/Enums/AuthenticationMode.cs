@@ -1,0 +1,10 @@
+namespace ZeiterfassungSDK.Enums;
+
+public enum AuthenticationMode
+{
+    None,
+    Anonymous,
+    Api,
+    JWT,
+    BlazorJWT
+}

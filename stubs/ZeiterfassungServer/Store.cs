@@ -1,0 +1,36 @@
+// Part of the server stand-in: what the server holds, in memory.
+using Newtonsoft.Json.Linq;
+
+namespace ZeiterfassungServer;
+
+/// <summary>
+/// Entities by their type name as JSON objects; each holds its tenant in MandantID. Users are the
+/// Mitarbeiter with UserName, Password and Rollen.
+/// </summary>
+public class Store
+{
+    public Store(JObject data) => Data = data;
+
+    public JObject Data { get; }
+    /// <summary>Live access tokens and refresh tokens, each to its user's id.</summary>
+    public Dictionary<string, int> AccessTokens { get; } = new();
+    public Dictionary<string, int> RefreshTokens { get; } = new();
+
+    public static Store Load(string path) => new(JObject.Parse(File.ReadAllText(path)));
+
+    public JArray Set(string entity) => (JArray)(Data[entity] ??= new JArray());
+
+    public IEnumerable<JObject> Of(string entity, int mandant)
+        => Set(entity).OfType<JObject>().Where(x => (int?)x["MandantID"] == mandant);
+
+    public JObject? Find(string entity, int id, int mandant) => Of(entity, mandant).FirstOrDefault(x => (int?)x["Id"] == id);
+
+    public JObject Add(string entity, JObject obj, int mandant)
+    {
+        var set = Set(entity);
+        obj["Id"] = set.Count == 0 ? 1 : set.Max(x => (int?)x["Id"] ?? 0) + 1;
+        obj["MandantID"] = mandant;
+        set.Add(obj);
+        return obj;
+    }
+}
