@@ -2,6 +2,7 @@ using RestSharp;
 using RestSharp.Serializers.NewtonsoftJson;
 using ZeiterfassungSDK.DependencyInjection.Conf;
 using ZeiterfassungSDK.DependencyInjection.Interceptor;
+using AuthMode = ZeiterfassungSDK.Enums.AuthenticationMode;
 
 namespace ZeiterfassungSDK.DependencyInjection;
 

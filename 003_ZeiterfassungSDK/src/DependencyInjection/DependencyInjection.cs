@@ -27,11 +27,11 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 
 using Abteilung = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Abteilung;
 using Microsoft.Extensions.DependencyInjection;
-using Kalender = ZeiterfassungSDK.Entitys.Kalender;
+using Kalender = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Kalender;
 using Mitarbeiter = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Mitarbeiter;
-using Monatsabschluss = ZeiterfassungSDK.Entitys.Monatsabschluss;
-using PausenTyp = ZeiterfassungSDK.Enums.PausenTyp;
-using Tagesergebnis = ZeiterfassungSDK.Entitys.Tagesergebnis;
+using Monatsabschluss = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Monatsabschluss;
+using PausenTyp = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.PausenTyp;
+using Tagesergebnis = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Tagesergebnis;
 
 namespace ZeiterfassungSDK.DependencyInjection
 {

@@ -9,6 +9,12 @@ namespace ZeiterfassungSDK.Models
         SamePassword,
         PreviousPasswordWrong,
         ServerError,
-        Other
+        Other,
+        // The names the callers use for the same outcomes.
+        PasswordChanged = Successful,
+        PasswordOldMissmatch = PreviousPasswordWrong,
+        ServerSideFatalError = ServerError,
+        GeneralError = Other,
+        ERROR = Other
     }
 }

@@ -7,6 +7,7 @@ using ZeiterfassungSDK.DTOs;
 using ZeiterfassungSDK.Enums;
 using ZeiterfassungSDK.Extentions;
 using ZeiterfassungSDK.Models;
+using PersonalzeitVerlaufEintragFunktion = ZeiterfassungSDK.Enums.PersonalzeitVerlaufEintragFunktion;
 
 namespace ZeiterfassungSDK.DependencyInjection.Logic
 {

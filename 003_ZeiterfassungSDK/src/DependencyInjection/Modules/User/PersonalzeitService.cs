@@ -8,6 +8,7 @@ using ZeiterfassungSDK.DTOs.Personalzeituebersicht;
 using ZeiterfassungSDK.Enums;
 using ZeiterfassungSDK.Extentions;
 using ZeiterfassungSDK.Models;
+using PersonalzeitVerlaufEintragFunktion = ZeiterfassungSDK.Enums.PersonalzeitVerlaufEintragFunktion;
 
 namespace ZeiterfassungSDK.DependencyInjection.Modules.User;
 
@@ -78,7 +79,7 @@ public class PersonalzeitService : AuthenticatedCrudServiceBase<Personalzeit, in
         return (response.IsSuccessful) ? (response.Data) : null;
     }
 
-    public async Task<(PersonalzeitOffenDTO?, bool)> GetOffenDTOAsyncV2()
+    public async Task<(PersonalzeitOffenDTO?, bool sucess)> GetOffenDTOAsyncV2()
     {
         var request = new RestRequest("Personalzeit/offen");
         var response = await RestClient.ExecuteAsync<PersonalzeitOffenDTO>(request);
