@@ -5,6 +5,7 @@ using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using AlnoNix.Properties;
 using ZeiterfassungSDK.Authentication;
 using ZeiterfassungSDK.Enums;
+using PersonalzeitVerlaufEintragFunktion = ZeiterfassungSDK.Enums.PersonalzeitVerlaufEintragFunktion;
 using ZeiterfassungSDK.Helper;
 using ZeiterfassungSDK.Repositories;
 using ZeiterfassungSDK.Utils;

@@ -1,0 +1,43 @@
+using AlnoNix.Core.Views;
+using AlnoNix.Properties;
+using Newtonsoft.Json;
+using Xunit;
+using ZeiterfassungSDK.Authentication;
+
+namespace Zeiterfassung.Tests;
+
+[Collection("server")]
+public class ProgramStartTests(ServerFixture server)
+{
+    [Fact]
+    public async Task A_start_with_a_cached_token_reaches_the_main_window_with_the_users_name()
+    {
+        await server.SignIn();
+        Settings.Default.Cache = JsonConvert.SerializeObject(AuthenticationHelper.JWTToken);
+
+        var main = Ui.StartProgram();
+
+        await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
+        Assert.Equal("Muster GmbH", Ui.Run(() => Ui.Get<Label>(main, "lb_user_bottom").Text));
+        Assert.Empty(Application.OpenForms.OfType<Frm_Login>());
+    }
+
+    [Fact]
+    public async Task A_start_without_a_cached_token_asks_for_the_login_and_signs_in()
+    {
+        Settings.Default.Cache = null;
+
+        var main = Ui.StartProgram();
+        var login = await Ui.Open<Frm_Login>();
+        Ui.Run(() =>
+        {
+            Ui.Get<Control>(login, "te_benutzer").Text = "anna";
+            Ui.Get<Control>(login, "te_passwort").Text = "anna2026";
+            Ui.Get<Button>(login, "sb_anmelden").PerformClick();
+        });
+
+        await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
+        Assert.Equal("anna", AuthenticationHelper.JWTToken!.Username);
+        Assert.NotNull(Settings.Default.Cache);
+    }
+}

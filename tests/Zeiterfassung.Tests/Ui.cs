@@ -1,0 +1,81 @@
+using System.Reflection;
+using AlnoNix.Core.Views;
+using ZeiterfassungSDK.Authentication;
+using ZeiterfassungSDK.Handler;
+using ZeiterfassungSDK.Helper;
+
+namespace Zeiterfassung.Tests;
+
+/// <summary>
+/// The program's UI thread: one message loop for all forms, as the program has; tests hand work to it
+/// and read the controls back from it.
+/// </summary>
+public static class Ui
+{
+    private static readonly Control Loop = StartLoop();
+
+    private static Control StartLoop()
+    {
+        Control? loop = null;
+        var ready = new ManualResetEventSlim();
+        var thread = new Thread(() =>
+        {
+            loop = new Control();
+            _ = loop.Handle;
+            ready.Set();
+            Application.Run();
+        }) { IsBackground = true };
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        ready.Wait();
+        return loop!;
+    }
+
+    public static T Run<T>(Func<T> func) => (T)Loop.Invoke(func);
+
+    public static void Run(Action action) => Loop.Invoke(action);
+
+    /// <summary>Waits until the probe, run on the UI thread, gives a value.</summary>
+    public static async Task<T> Until<T>(Func<T?> probe, int seconds = 20) where T : class
+    {
+        for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; await Task.Delay(50))
+            if (Run(probe) is { } value)
+                return value;
+        throw new TimeoutException("Die Oberfläche hat den erwarteten Zustand nicht erreicht.");
+    }
+
+    public static Task Until(Func<bool> condition, int seconds = 20)
+        => Until(() => condition() ? "" : null, seconds);
+
+    /// <summary>An open form of the type, once it shows.</summary>
+    public static Task<T> Open<T>() where T : Form
+        => Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible));
+
+    /// <summary>A control or field of a form, by its designer name.</summary>
+    public static T Get<T>(object owner, string name)
+        => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(owner);
+
+    /// <summary>
+    /// Starts the program the way Program.Main does, in a fresh state: the main window of an earlier
+    /// start is closed and its handlers of the SDK's static events are gone.
+    /// </summary>
+    public static Frm_Main StartProgram()
+    {
+        Run(() =>
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        });
+        foreach (var type in new[] { typeof(CacheHelper), typeof(AuthenticationHelper), typeof(AuthenticationService), typeof(RequestHandler), typeof(Frm_Main) })
+            foreach (var field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(x => typeof(Delegate).IsAssignableFrom(x.FieldType)))
+                field.SetValue(null, null);
+        AuthenticationHelper.JWTToken = null;
+        PZEHelper.Reset();
+        return Run(() =>
+        {
+            var main = new Frm_Main();
+            main.Show();
+            return main;
+        });
+    }
+}
