@@ -26,7 +26,7 @@ public class Call
     public string this[string group] => Match.Groups[group].Value;
 }
 
-public class Server : IDisposable
+public partial class Server : IDisposable
 {
     public const string DefaultAddress = "http://127.0.0.1:5080/";
 
@@ -38,7 +38,29 @@ public class Server : IDisposable
         Store = store;
         MapAuthentication();
         MapEntities();
+        MapPersonalzeiten();
+        MapStart();
+        MapZeiten();
+        MapSchnellerfassung();
+        MapUrlaub();
+        MapAnwesenheit();
+        MapKonto();
+        MapTerminal();
+        MapMobil();
+        MapVerwaltung();
     }
+
+    // The routes of each job, in a file of their own.
+    partial void MapPersonalzeiten();
+    partial void MapStart();
+    partial void MapZeiten();
+    partial void MapSchnellerfassung();
+    partial void MapUrlaub();
+    partial void MapAnwesenheit();
+    partial void MapKonto();
+    partial void MapTerminal();
+    partial void MapMobil();
+    partial void MapVerwaltung();
 
     public Store Store { get; }
     public string Address { get; private set; } = string.Empty;

@@ -1,6 +1,5 @@
 using AlnoNix.Core.Views;
 using AlnoNix.Properties;
-using Newtonsoft.Json;
 using Xunit;
 using ZeiterfassungSDK.Authentication;
 
@@ -12,12 +11,8 @@ public class ProgramStartTests(ServerFixture server)
     [Fact]
     public async Task A_start_with_a_cached_token_reaches_the_main_window_with_the_users_name()
     {
-        await server.SignIn();
-        Settings.Default.Cache = JsonConvert.SerializeObject(AuthenticationHelper.JWTToken);
+        var main = await Ui.StartSignedIn(server);
 
-        var main = Ui.StartProgram();
-
-        await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
         Assert.Equal("Muster GmbH", Ui.Run(() => Ui.Get<Label>(main, "lb_user_bottom").Text));
         Assert.Empty(Application.OpenForms.OfType<Frm_Login>());
     }

@@ -56,6 +56,38 @@ public static class Ui
         => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(owner);
 
     /// <summary>
+    /// Presses the button of the open message box that gives the result, and returns its text and caption.
+    /// </summary>
+    public static async Task<string> Answer(DialogResult result)
+    {
+        var box = await Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible));
+        return Run(() =>
+        {
+            // Mono's message box draws its text itself and keeps it in a field of its own.
+            var text = string.Join("\n", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(box)));
+            All(box).OfType<Button>().First(x => x.DialogResult == result || x.Text.Replace("&", "") == result.ToString()).PerformClick();
+            return text;
+        });
+    }
+
+    private static IEnumerable<Control> All(Control parent)
+        => parent.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+    /// <summary>
+    /// Starts the program with the data file's user signed in, as a start with a cached token does,
+    /// and waits for the main window with the user's name.
+    /// </summary>
+    public static async Task<Frm_Main> StartSignedIn(ServerFixture server)
+    {
+        await server.SignIn();
+        AlnoNix.Properties.Settings.Default.Cache = Newtonsoft.Json.JsonConvert.SerializeObject(AuthenticationHelper.JWTToken);
+        var main = StartProgram();
+        await Until(() => Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
+        return main;
+    }
+
+    /// <summary>
     /// Starts the program the way Program.Main does, in a fresh state: the main window of an earlier
     /// start is closed and its handlers of the SDK's static events are gone.
     /// </summary>
