@@ -210,17 +210,25 @@ public partial class Server : IDisposable
         const string list = @"(?<entity>\w+)", single = @"(?<entity>\w+)/(?<id>\d+)";
         Map("GET", list, call => new JArray(Store.Of(call["entity"], call.Mandant).Select(Public)));
         Map("GET", single, call => Public(Existing(call)));
-        Map("POST", list, call => Public(Store.Add(call["entity"], (JObject)call.Body!, call.Mandant)));
+        Map("POST", list, call => Public(Stored(call["entity"], Store.Add(call["entity"], (JObject)call.Body!, call.Mandant))));
         Map("PUT", single, call =>
         {
             var stored = Existing(call);
             stored.Merge(call.Body, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
             stored["Id"] = int.Parse(call["id"]);
             stored["MandantID"] = call.Mandant;
-            return Public(stored);
+            return Public(Stored(call["entity"], stored));
         });
         Map("DELETE", single, call => Store.Set(call["entity"]).Remove(Existing(call)));
         _entityRoutes = 5;
+    }
+
+    /// <summary>A personal time is valued whenever it is stored.</summary>
+    private JObject Stored(string entity, JObject stored)
+    {
+        if (entity.Equals("Personalzeit", StringComparison.OrdinalIgnoreCase))
+            Store.Werten(stored);
+        return stored;
     }
 
     public JObject Existing(Call call, string? entity = null)

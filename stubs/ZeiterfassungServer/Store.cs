@@ -18,6 +18,26 @@ public class Store
 
     public static Store Load(string path) => new(JObject.Parse(File.ReadAllText(path)));
 
+    /// <summary>Back to what the data file holds.</summary>
+    public void Reset(string path)
+    {
+        Data.RemoveAll();
+        foreach (var property in JObject.Parse(File.ReadAllText(path)).Properties().ToList())
+            Data.Add(property.Name, property.Value);
+    }
+
+    /// <summary>
+    /// Values a personal time the plainest way: from its start to its end, less its breaks.
+    /// </summary>
+    public void Werten(JObject personalzeit)
+    {
+        var ende = (DateTime?)personalzeit["Ende"];
+        var pausen = Set("PersonalzeitUnterbrechung").Where(x => (int?)x["PersonalzeitID"] == (int?)personalzeit["Id"]).Sum(x => (int?)x["Dauer"] ?? 0);
+        personalzeit["GewertetStart"] = personalzeit["Start"];
+        personalzeit["GewertetEnde"] = ende;
+        personalzeit["GewertetDauer"] = ende == null ? null : (int)(ende.Value - (DateTime)personalzeit["Start"]!).TotalMinutes - pausen;
+    }
+
     public JArray Set(string entity) => (JArray)(Data[entity] ??= new JArray());
 
     public IEnumerable<JObject> Of(string entity, int mandant)

@@ -21,13 +21,18 @@ public sealed class ServerFixture : IDisposable
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
 
-        Server = new Server(Store.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")));
+        Server = new Server(Store.Load(DataFile));
         Server.Start($"http://127.0.0.1:{port}/");
         Configuration.API_ENDPOINT = $"http://127.0.0.1:{port}";
     }
 
+    private static readonly string DataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json");
+
     public Server Server { get; }
     public Store Store => Server.Store;
+
+    /// <summary>The store back to the data file, for a test that needs to know what it holds.</summary>
+    public void Reset() => Store.Reset(DataFile);
 
     /// <summary>Signs the data file's desktop user in, as the login mask does.</summary>
     public async Task SignIn(string user = "anna", string password = "anna2026")
