@@ -148,10 +148,12 @@ public partial class Server : IDisposable
     {
         Map("POST", "Mitarbeiter/authenticate", call =>
         {
+            // Field names as a server binds them: in any case (a plain RestClient sends camelCase).
+            JToken? Field(string name) => (call.Body as JObject)?.GetValue(name, StringComparison.OrdinalIgnoreCase);
             var user = Store.Set("Mitarbeiter").OfType<JObject>().FirstOrDefault(x =>
-                string.Equals((string?)x["UserName"], (string?)call.Body?["Username"], StringComparison.OrdinalIgnoreCase)
-                && (int?)x["MandantID"] == (int?)call.Body?["MandantID"]
-                && (string?)x["Password"] == (string?)call.Body?["Password"]);
+                string.Equals((string?)x["UserName"], (string?)Field("Username"), StringComparison.OrdinalIgnoreCase)
+                && (int?)x["MandantID"] == (int?)Field("MandantID")
+                && (string?)x["Password"] == (string?)Field("Password"));
             return Tokens(user ?? throw new HttpError(HttpStatusCode.BadRequest, "Benutzername oder Passwort ist falsch"));
         }, anonymous: true);
 

@@ -26,7 +26,7 @@ namespace ZeiterfassungSDK.DTOs
     public class UrlaubsantragTanssDTO { }
     public class KrankheitTanssDTO { }
     public class AbwesenheitTanssDTO { }
-    public class TerminalRegistrationDTO { }
-    public class TerminalConfiguration { }
-    public class TerminalConfigurationV2 { }
+    public class TerminalRegistrationDTO { public int Id { get; set; } public string Seriennummer { get; set; } public string Bezeichnung { get; set; } }
+    public class TerminalConfiguration { public string Seriennummer { get; set; } public string Bezeichnung { get; set; } }
+    public class TerminalConfigurationV2 { public string Seriennummer { get; set; } public string Bezeichnung { get; set; } }
 }

@@ -26,7 +26,7 @@ namespace ZeiterfassungSDK.Repositories
             // Posts the booking and maps the HTTP status to a result; the caller gets either the
             // server's booking, null, or the same DTO marked for offline storage.
             RestRequest request = new RestRequest($"{Configuration.API_ROUTE}Terminal/buchen", Method.Post);
-            request.Timeout = new TimeSpan(2500);
+            request.Timeout = TimeSpan.FromMilliseconds(2500);
             try
             {
                 request.AddJsonBody(buchenDTO);
@@ -92,7 +92,7 @@ namespace ZeiterfassungSDK.Repositories
         public async Task<bool> CreateBuchung(TerminalBuchenDTO buchenDTO)
         {
             RestRequest request = new RestRequest($"{Configuration.API_ROUTE}Terminal/buchen", Method.Post);
-            request.Timeout = new TimeSpan(2500);
+            request.Timeout = TimeSpan.FromMilliseconds(2500);
             try
             {
                 request.AddJsonBody(buchenDTO);
