@@ -38,7 +38,8 @@ public class Store
         personalzeit["GewertetDauer"] = ende == null ? null : (int)(ende.Value - (DateTime)personalzeit["Start"]!).TotalMinutes - pausen;
     }
 
-    public JArray Set(string entity) => (JArray)(Data[entity] ??= new JArray());
+    /// <summary>An entity's records; its name in any case, as routes take it.</summary>
+    public JArray Set(string entity) => (JArray)(Data.GetValue(entity, StringComparison.OrdinalIgnoreCase) ?? (Data[entity] = new JArray()));
 
     public IEnumerable<JObject> Of(string entity, int mandant)
         => Set(entity).OfType<JObject>().Where(x => (int?)x["MandantID"] == mandant);

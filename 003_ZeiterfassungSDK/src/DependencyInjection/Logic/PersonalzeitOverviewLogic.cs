@@ -43,7 +43,7 @@ namespace ZeiterfassungSDK.DependencyInjection.Logic
 
 
             //now save data in _cache:
-            CacheData(overviewfetch);
+            CacheData(overviewfetch, year);
 
             return overviewfetch;
 
@@ -52,7 +52,7 @@ namespace ZeiterfassungSDK.DependencyInjection.Logic
         /// <summary>
         /// Cache data with expiration policy (current week's data shorter)
         /// </summary>
-        private void CacheData(WeekOverviewDto? data)
+        private void CacheData(WeekOverviewDto? data, int year)
         {
             // better usability when cache of this week kw shorter, because this and next week are the most interesting
             var cacheEntryOptions = new MemoryCacheEntryOptions();
@@ -62,9 +62,9 @@ namespace ZeiterfassungSDK.DependencyInjection.Logic
                 ? _todaycacheExpiration
                 : _cacheExpiration;
 
-            // The key must match the lookup format in GetOverview; the year falls back to the
-            // current year when no first day is known.
-            _cache.Set($"Data_{data.CalendarWeek}_{data.FirstDayOfWeek?.Year ?? DateTime.Now.Year}", data, cacheEntryOptions);
+            // The key must match the lookup format in GetOverview: the week's year as asked for,
+            // since week 1 can begin in December.
+            _cache.Set($"Data_{data.CalendarWeek}_{year}", data, cacheEntryOptions);
         }
 
         private DateTime GetMondayOfCurrentWeek()

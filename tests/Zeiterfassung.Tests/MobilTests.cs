@@ -1,0 +1,126 @@
+using System.Globalization;
+using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
+using Xunit;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
+using ZeiterfassungSDK.DependencyInjection;
+using ZeiterfassungSDK.DependencyInjection.Logic;
+
+namespace Zeiterfassung.Tests;
+
+/// <summary>
+/// The time logic of a mobile or web client: its container filled as an app client does, against the stand-in.
+/// </summary>
+[Collection("server")]
+public class MobilTests(ServerFixture server)
+{
+    private static async Task App(Func<ServiceProvider, Task> test)
+    {
+        using var app = new ServiceCollection().RegisterAppServices().RegisterAuthenticationService().RegisterDataService().RegisterLogic().InitializeDataStoreCaching().BuildServiceProvider();
+        var logic = app.GetRequiredService<PersonalzeitLogic>();
+        var auth = app.GetRequiredService<JWTAuthService>();
+        try
+        {
+            await auth.AuthenticateAsync("anna", "anna2026", 1);
+            await logic.CheckPersonalzeitStatus();
+            await test(app);
+        }
+        finally
+        {
+            auth.Logout();
+        }
+    }
+
+    private IEnumerable<JObject> Zeiten() => server.Store.Of("Personalzeit", 1).Where(x => (int?)x["MitarbeiterID"] == 1);
+
+    [Fact]
+    public async Task Start_and_Stop_book_one_time_with_the_break_taken_between()
+    {
+        server.Reset();
+        await App(async app =>
+        {
+            var logic = app.GetRequiredService<PersonalzeitLogic>();
+            await logic.Start();
+            var (offen, ok) = await logic.CheckPersonalzeitStatus();
+            Assert.True(ok);
+            Assert.Equal(offen!.Id, (int)Assert.Single(Zeiten())["Id"]!);
+
+            var pause = await app.GetRequiredService<PersonalzeitUnterbrechungLogic>().PZEUnterbrechungBuchen();
+            Assert.Equal((offen.Id, 15), (pause!.PersonalzeitID, pause.Dauer));
+
+            await logic.Stop();
+            Assert.Equal((null, true), await logic.CheckPersonalzeitStatus());
+            var zeit = Assert.Single(Zeiten());
+            Assert.NotEqual(JTokenType.Null, zeit["Ende"]!.Type);
+            Assert.Equal(offen.Id, (int?)Assert.Single(server.Store.Of("PersonalzeitUnterbrechung", 1))["PersonalzeitID"]);
+        });
+    }
+
+    [Fact]
+    public async Task The_days_total_and_the_week_overview_count_the_booked_times()
+    {
+        server.Reset();
+        await App(async app =>
+        {
+            var logic = app.GetRequiredService<PersonalzeitLogic>();
+            await logic.Start(startUm: DateTime.Today.AddHours(8));
+            await logic.Stop(date: DateTime.Today.AddHours(10.5));
+            Assert.Equal(TimeSpan.FromMinutes(150), await app.GetRequiredService<StartLogic>().GetTotalDailyPZE());
+
+            // Week 1 of 2026 begins on Monday, 29 December 2025.
+            await logic.CreatePersonalzeit(new Personalzeit { Start = new DateTime(2025, 12, 29, 8, 0, 0), Ende = new DateTime(2025, 12, 29, 12, 0, 0) });
+            await logic.CreatePersonalzeit(new Personalzeit { Start = new DateTime(2026, 1, 1, 9, 0, 0), Ende = new DateTime(2026, 1, 1, 10, 30, 0) });
+            var overview = app.GetRequiredService<PersonalzeitOverviewLogic>();
+            var woche = (await overview.GetOverview(1, 2026))!;
+            Assert.Equal(new DateTime(2025, 12, 29), woche.FirstDayOfWeek);
+            Assert.Equal([4m, 0m, 0m, 1.5m, 0m, 0m, 0m], woche.AllDays.Select(x => x!.Ist));
+            Assert.Equal(new DateTime(2024, 12, 30), (await overview.GetOverview(1, 2025))!.FirstDayOfWeek);
+
+            var kultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                foreach (var (jahr, kw) in new[] { (2020, 53), (2021, 1), (2026, 1) })
+                    Assert.Equal(kw, PersonalzeitOverviewLogic.GetCultureWeekNumber(PersonalzeitOverviewLogic.GetMondayOfWeek(jahr, kw).AddDays(3)));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
+        });
+    }
+
+    [Fact]
+    public async Task The_absence_view_has_a_row_per_user_with_the_months_absences()
+    {
+        server.Reset();
+        server.Store.Add("Fehlzeit", new JObject { ["MitarbeiterID"] = 2, ["Datum"] = new DateTime(2026, 3, 10), ["FehlzeitenSchluesselID"] = 1 }, 1);
+        server.Store.Add("Fehlzeit", new JObject { ["MitarbeiterID"] = 2, ["Datum"] = new DateTime(2026, 4, 1), ["FehlzeitenSchluesselID"] = 2 }, 1);
+        await App(async app =>
+        {
+            var zeilen = (await app.GetRequiredService<FehlzeitLogic>().GenerateWebViewDTO(new DateTime(2026, 3, 1)))!;
+            Assert.Equal(server.Store.Of("Mitarbeiter", 1).Select(x => (string?)x["Personalnummer"]), zeilen.Select(x => x.PersonalNummer));
+            var ben = zeilen.Single(x => x.Name == "Kraus, Ben");
+            Assert.Equal((31, new DateTime(2026, 3, 10), 27m), (ben.Days, Assert.Single(ben.Fehlzeiten).Datum, ben.SourceObject.UrlaubstageVerbleibend));
+            Assert.Single(ben[10]!.Fehlzeits);
+            Assert.Empty(zeilen.Single(x => x.Name == "Berger, Anna").Fehlzeiten);
+        });
+    }
+
+    [Fact]
+    public async Task Stop_with_nothing_open_and_a_second_Start_book_nothing()
+    {
+        server.Reset();
+        await App(async app =>
+        {
+            var logic = app.GetRequiredService<PersonalzeitLogic>();
+            await logic.Stop();
+            Assert.Empty(Zeiten());
+
+            await logic.Start();
+            await logic.CheckPersonalzeitStatus();
+            await logic.Start();
+            Assert.Single(Zeiten());
+        });
+    }
+}
