@@ -28,10 +28,9 @@ public class TimeHelper
                 var split = value.Split(new Char[] {','});
 
                 int hours = int.TryParse(split[0], out var hoursTemp) ? hoursTemp * 60 : 0;
-                // The part after the comma is read as hundredths of an hour, e.g. "1,5" gives 60 +
-                // 60*5/100 = 63, while "1,50" gives 90.
+                // The part after the comma is the fraction of an hour, so "1,5" and "1,50" both give 90.
                 if (int.TryParse(split[1], out var minutestemp))
-                    hours += Convert.ToInt32(60 * ((decimal)minutestemp / 100));
+                    hours += Convert.ToInt32(60 * ((decimal)minutestemp / (decimal)Math.Pow(10, split[1].Length)));
 
                 return negative ? hours * -1 : hours;
             }
