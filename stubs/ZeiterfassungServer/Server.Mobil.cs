@@ -11,26 +11,10 @@ public partial class Server
 {
     partial void MapMobil()
     {
-        // The open time of the caller, with its breaks; an automatic break books the tenant's break on it.
-        Map("GET", "Personalzeit/offen", call => OffeneZeit(call) is { } offen
-            ? new JObject { ["Personalzeit"] = offen, ["PersonalzeitUnterbrechungs"] = new JArray(Pausen(offen)) }
-            : null);
-        Map("POST", "PersonalzeitUnterbrechung/auto", call =>
-        {
-            var offen = OffeneZeit(call) ?? throw new HttpError(HttpStatusCode.BadRequest, "Es ist keine Personalzeit offen.");
-            var pause = Store.Of("Pause", call.Mandant).FirstOrDefault() ?? throw new HttpError(HttpStatusCode.BadRequest, "Es ist keine Pause hinterlegt.");
-            var start = DateTime.Now;
-            return Store.Add("PersonalzeitUnterbrechung", new JObject
-            {
-                ["PersonalzeitID"] = offen["Id"], ["Bezeichnung"] = pause["Bezeichnung"], ["Start"] = start,
-                ["Ende"] = start.AddMinutes((int)pause["Dauer"]!), ["Dauer"] = pause["Dauer"], ["Gewertet"] = true
-            }, call.Mandant);
-        });
-
         Map("GET", "Start/userinfo", call =>
         {
             var heute = Zeiten(call, call.UserId).Where(x => ((DateTime)x["Start"]!).Date == DateTime.Today).ToList();
-            var offen = OffeneZeit(call);
+            var offen = Offen(call);
             var mandant = Store.Find("Mandant", call.Mandant, call.Mandant);
             return new JObject
             {
@@ -89,8 +73,6 @@ public partial class Server
             }));
         });
     }
-
-    private JObject? OffeneZeit(Call call) => Zeiten(call, call.UserId).FirstOrDefault(x => x["Ende"]?.Type is null or JTokenType.Null);
 
     private IEnumerable<JObject> Zeiten(Call call, int user)
         => Store.Of("Personalzeit", call.Mandant).Where(x => (int?)x["MitarbeiterID"] == user).OrderBy(x => (DateTime)x["Start"]!);

@@ -14,7 +14,7 @@ public partial class Server
             ? new JObject
             {
                 ["Personalzeit"] = offen,
-                ["PersonalzeitUnterbrechungs"] = new JArray(Store.Of("PersonalzeitUnterbrechung", call.Mandant).Where(x => (int?)x["PersonalzeitID"] == (int)offen["Id"]!))
+                ["PersonalzeitUnterbrechungs"] = new JArray(Pausen(offen))
             }
             : null);
 
