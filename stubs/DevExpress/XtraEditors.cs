@@ -22,15 +22,21 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form { }
 
-    // A bound EditValue follows PropertyChanged of its data source (Mono's simple binding ignores it).
+    // A bound EditValue follows PropertyChanged of its data source (Mono's simple binding ignores it): as the
+    // binding manager does, a change of any property re-reads every binding of the source, without writing
+    // back. A null EditValue gives a value-typed property its default, as the property's setter does by reflection.
     static class BindingFollower
     {
         public static void Follow(Control control) => control.DataBindings.CollectionChanged += (s, e) =>
         {
             if (e.Action != CollectionChangeAction.Add || e.Element is not Binding { DataSource: INotifyPropertyChanged source } binding) return;
+            binding.Parse += (s2, e2) => { if (e2.Value == null && e2.DesiredType.IsValueType) e2.Value = Activator.CreateInstance(e2.DesiredType); };
             source.PropertyChanged += (s2, e2) =>
             {
-                if (string.IsNullOrEmpty(e2.PropertyName) || e2.PropertyName == binding.BindingMemberInfo.BindingField) binding.ReadValue();
+                var mode = binding.DataSourceUpdateMode;
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                binding.ReadValue();
+                binding.DataSourceUpdateMode = mode;
             };
         };
     }

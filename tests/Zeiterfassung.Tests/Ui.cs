@@ -93,6 +93,21 @@ public static class Ui
     /// </summary>
     public static Frm_Main StartProgram()
     {
+        Close();
+        return Run(() =>
+        {
+            var main = new Frm_Main();
+            main.Show();
+            return main;
+        });
+    }
+
+    /// <summary>
+    /// Closes the program: its windows and its handlers of the SDK's static events, which would
+    /// otherwise answer the requests of later tests.
+    /// </summary>
+    public static void Close()
+    {
         Run(() =>
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
@@ -103,11 +118,5 @@ public static class Ui
                 field.SetValue(null, null);
         AuthenticationHelper.JWTToken = null;
         PZEHelper.Reset();
-        return Run(() =>
-        {
-            var main = new Frm_Main();
-            main.Show();
-            return main;
-        });
     }
 }

@@ -191,6 +191,7 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
 
             _dauer = dauer;
             _auftragszeit.Dauer = _dauer;
+            CalcAzePercentage();
 
             this.OnPropertyChanged("Dauer");
         }
