@@ -76,15 +76,27 @@ public static class Ui
 
     /// <summary>
     /// Starts the program with the data file's user signed in, as a start with a cached token does,
-    /// and waits for the main window with the user's name.
+    /// and waits until its start is done: the user's name shows, the booking reasons are loaded (last
+    /// before the start page is activated) and no request is running.
     /// </summary>
     public static async Task<Frm_Main> StartSignedIn(ServerFixture server)
     {
         await server.SignIn();
         AlnoNix.Properties.Settings.Default.Cache = Newtonsoft.Json.JsonConvert.SerializeObject(AuthenticationHelper.JWTToken);
         var main = StartProgram();
-        await Until(() => Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
+        await Until(() => Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna"
+                          && Get<DevExpress.XtraEditors.LookUpEdit>(main, "lue_buchungsgrund").Properties.DataSource != null);
+        await Idle();
         return main;
+    }
+
+    /// <summary>Waits until no request of the RequestHandler has been running for a moment.</summary>
+    public static async Task Idle()
+    {
+        var running = typeof(RequestHandler).GetField("_running", BindingFlags.Static | BindingFlags.NonPublic)!;
+        for (int still = 0; still < 8; await Task.Delay(50))
+            still = (int)running.GetValue(null)! == 0 ? still + 1 : 0;
+        Run(() => { });
     }
 
     /// <summary>
@@ -92,6 +104,21 @@ public static class Ui
     /// start is closed and its handlers of the SDK's static events are gone.
     /// </summary>
     public static Frm_Main StartProgram()
+    {
+        Close();
+        return Run(() =>
+        {
+            var main = new Frm_Main();
+            main.Show();
+            return main;
+        });
+    }
+
+    /// <summary>
+    /// Closes the program: its windows and its handlers of the SDK's static events, which would
+    /// otherwise answer the requests of later tests.
+    /// </summary>
+    public static void Close()
     {
         Run(() =>
         {
@@ -103,11 +130,5 @@ public static class Ui
                 field.SetValue(null, null);
         AuthenticationHelper.JWTToken = null;
         PZEHelper.Reset();
-        return Run(() =>
-        {
-            var main = new Frm_Main();
-            main.Show();
-            return main;
-        });
     }
 }
