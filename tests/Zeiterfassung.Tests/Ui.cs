@@ -93,6 +93,18 @@ public static class Ui
     /// </summary>
     public static Frm_Main StartProgram()
     {
+        CloseProgram();
+        return Run(() =>
+        {
+            var main = new Frm_Main();
+            main.Show();
+            return main;
+        });
+    }
+
+    /// <summary>Closes the program's windows and drops their handlers of the SDK's static events.</summary>
+    public static void CloseProgram()
+    {
         Run(() =>
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
@@ -103,11 +115,5 @@ public static class Ui
                 field.SetValue(null, null);
         AuthenticationHelper.JWTToken = null;
         PZEHelper.Reset();
-        return Run(() =>
-        {
-            var main = new Frm_Main();
-            main.Show();
-            return main;
-        });
     }
 }

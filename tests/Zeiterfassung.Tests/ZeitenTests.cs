@@ -10,9 +10,16 @@ using ZeiterfassungSDK.ViewModels;
 namespace Zeiterfassung.Tests;
 
 [Collection("server")]
-public class ZeitenTests(ServerFixture server)
+public class ZeitenTests(ServerFixture server) : IDisposable
 {
     static readonly DateTime Tag = new(2026, 1, 5);
+    readonly int zeitformat = Settings.Default.Zeitformat;
+
+    public void Dispose()
+    {
+        Ui.CloseProgram();
+        Settings.Default.Zeitformat = zeitformat;
+    }
 
     void Personalzeit(int von, int bis)
     {
