@@ -64,8 +64,5 @@ public partial class Server
             favorits.ForEach(x => Store.Set("Favorit").Remove(x));
             return true;
         });
-
-        // The orders one can book on: the tenant's valid ones.
-        Map("GET", "Auftrag/current", call => new JArray(Store.Of("Auftrag", call.Mandant).Where(x => ((int?)x["StatusID"] ?? 0) == 0)));
     }
 }

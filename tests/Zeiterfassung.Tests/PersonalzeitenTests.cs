@@ -10,8 +10,10 @@ using ZeiterfassungSDK.Repositories;
 namespace Zeiterfassung.Tests;
 
 [Collection("server")]
-public class PersonalzeitenTests(ServerFixture server)
+public class PersonalzeitenTests(ServerFixture server) : IDisposable
 {
+    public void Dispose() => Ui.CloseProgram();
+
     /// <summary>The main window once its start-up has checked the open time and loaded the booking reasons.</summary>
     private async Task<Frm_Main> Start()
     {

@@ -16,7 +16,7 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
 {
     static readonly DateTime Tag = new(2026, 3, 10);
 
-    public void Dispose() => Ui.Close();
+    public void Dispose() => Ui.CloseProgram();
 
     /// <summary>
     /// The page at the day with a personal time 08:00–16:00 and the favourites given, opened the way

@@ -105,7 +105,7 @@ public static class Ui
     /// </summary>
     public static Frm_Main StartProgram()
     {
-        Close();
+        CloseProgram();
         return Run(() =>
         {
             var main = new Frm_Main();
@@ -114,11 +114,8 @@ public static class Ui
         });
     }
 
-    /// <summary>
-    /// Closes the program: its windows and its handlers of the SDK's static events, which would
-    /// otherwise answer the requests of later tests.
-    /// </summary>
-    public static void Close()
+    /// <summary>Closes the program's windows and drops their handlers of the SDK's static events.</summary>
+    public static void CloseProgram()
     {
         Run(() =>
         {
