@@ -18,7 +18,7 @@ public class ProgramStartTests(ServerFixture server)
     }
 
     [Fact]
-    public async Task A_start_without_a_cached_token_asks_for_the_login_and_signs_in()
+    public async Task A_start_without_a_cached_token_asks_for_the_login_and_signs_in_and_the_next_start_does_not()
     {
         Settings.Default.Cache = null;
 
@@ -34,5 +34,10 @@ public class ProgramStartTests(ServerFixture server)
         await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
         Assert.Equal("anna", AuthenticationHelper.JWTToken!.Username);
         Assert.NotNull(Settings.Default.Cache);
+
+        // A second start takes the cached token, without the mask.
+        main = Ui.StartProgram();
+        await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
+        Assert.Empty(Application.OpenForms.OfType<Frm_Login>());
     }
 }

@@ -9,6 +9,9 @@ namespace AlnoNix.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        // Mono's Save does not lock a synchronized instance as .NET's does; the token cache saves from other threads.
+        public override void Save() { lock (this) base.Save(); }
+
         [UserScopedSetting]
         public string? Cache { get => (string?)this[nameof(Cache)]; set => this[nameof(Cache)] = value; }
 
