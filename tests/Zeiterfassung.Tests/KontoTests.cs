@@ -16,8 +16,10 @@ using ZeiterfassungSDK.RequestObjects;
 namespace Zeiterfassung.Tests;
 
 [Collection("server")]
-public class KontoTests(ServerFixture server)
+public class KontoTests(ServerFixture server) : IDisposable
 {
+    public void Dispose() => Ui.CloseProgram();
+
     /// <summary>Presses a button of the user flyout; what it opens may be modal, so it is only queued.</summary>
     private static void Flyout(Frm_Main main, string caption)
     {
