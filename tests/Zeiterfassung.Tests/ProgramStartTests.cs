@@ -6,8 +6,10 @@ using ZeiterfassungSDK.Authentication;
 namespace Zeiterfassung.Tests;
 
 [Collection("server")]
-public class ProgramStartTests(ServerFixture server)
+public class ProgramStartTests(ServerFixture server) : IDisposable
 {
+    public void Dispose() => Ui.Stop();
+
     [Fact]
     public async Task A_start_with_a_cached_token_reaches_the_main_window_with_the_users_name()
     {

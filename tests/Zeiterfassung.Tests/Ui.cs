@@ -93,6 +93,19 @@ public static class Ui
     /// </summary>
     public static Frm_Main StartProgram()
     {
+        Stop();
+        var main = Run(() => new Frm_Main());
+        // Shown without waiting: without a cached token it opens the login mask modally.
+        Loop.BeginInvoke(new Action(main.Show));
+        return main;
+    }
+
+    /// <summary>
+    /// Closes the program's forms and drops its handlers of the SDK's static events, so that no main window of a
+    /// test answers the requests of a later one.
+    /// </summary>
+    public static void Stop()
+    {
         Run(() =>
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
@@ -103,11 +116,5 @@ public static class Ui
                 field.SetValue(null, null);
         AuthenticationHelper.JWTToken = null;
         PZEHelper.Reset();
-        return Run(() =>
-        {
-            var main = new Frm_Main();
-            main.Show();
-            return main;
-        });
     }
 }
