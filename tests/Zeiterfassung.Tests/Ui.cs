@@ -106,12 +106,10 @@ public static class Ui
     public static Frm_Main StartProgram()
     {
         CloseProgram();
-        return Run(() =>
-        {
-            var main = new Frm_Main();
-            main.Show();
-            return main;
-        });
+        var main = Run(() => new Frm_Main());
+        // Shown without waiting: without a cached token it opens the login mask modally.
+        Loop.BeginInvoke(new Action(main.Show));
+        return main;
     }
 
     /// <summary>Closes the program's windows and drops their handlers of the SDK's static events.</summary>
