@@ -61,7 +61,7 @@ public static class Ui
     public static async Task<string> Answer(DialogResult result)
     {
         var box = await Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible));
-        return Run(() =>
+        var text = Run(() =>
         {
             // Mono's message box draws its text itself and keeps it in a field of its own.
             var text = string.Join("\n", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
@@ -69,6 +69,9 @@ public static class Ui
             All(box).OfType<Button>().First(x => x.DialogResult == result || x.Text.Replace("&", "") == result.ToString()).PerformClick();
             return text;
         });
+        // Gone before the next box is looked for.
+        await Until(() => !box.Visible || box.IsDisposed);
+        return text;
     }
 
     private static IEnumerable<Control> All(Control parent)
