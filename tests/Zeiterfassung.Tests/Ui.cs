@@ -93,6 +93,16 @@ public static class Ui
     /// </summary>
     public static Frm_Main StartProgram()
     {
+        Close();
+        var main = Run(() => new Frm_Main());
+        // Shown may open the login mask as a modal dialog at once, so the window shows after this returns.
+        Loop.BeginInvoke(new Action(main.Show));
+        return main;
+    }
+
+    /// <summary>Closes the program's forms and drops its handlers of the SDK's static events.</summary>
+    public static void Close()
+    {
         Run(() =>
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
@@ -103,11 +113,5 @@ public static class Ui
                 field.SetValue(null, null);
         AuthenticationHelper.JWTToken = null;
         PZEHelper.Reset();
-        return Run(() =>
-        {
-            var main = new Frm_Main();
-            main.Show();
-            return main;
-        });
     }
 }
