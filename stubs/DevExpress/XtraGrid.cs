@@ -306,6 +306,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window, BorderStyle = BorderStyle.None
             };
             Grid.Enter += (s, e) => { if (GridControl != null) GridControl.FocusedView = this; };
+            Grid.MouseDown += (s, e) => { if (GridControl != null) GridControl.FocusedView = this; };
             Grid.CurrentCellChanged += (s, e) => { if (!_filling && Grid.CurrentCell != null) SetFocus(Grid.CurrentCell.RowIndex); };
             Grid.CellMouseDown += (s, e) =>
             {
