@@ -333,6 +333,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (Grid.IsCurrentCellDirty && Grid.CurrentCell is DataGridViewCheckBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
+            // Mono's checkbox cell takes a click only as its edited value: it becomes the cell's value here.
+            Grid.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && Grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell cell && !Equals(cell.Value, cell.EditedFormattedValue))
+                    cell.Value = cell.EditedFormattedValue;
+            };
             Grid.CellValueChanged += OnCellValueChanged;
         }
 
