@@ -19,7 +19,7 @@ public class PersonalzeitenTests(ServerFixture server) : IDisposable
     {
         server.Reset();
         var main = await Ui.StartSignedIn(server);
-        await Ui.Until(() => Ui.Get<LookUpEdit>(main, "lue_buchungsgrund").Properties.DataSource != null && main.uc_StartDocument.Control != null);
+        await Ui.Until(() => main.uc_StartDocument.Control != null);
         return main;
     }
 
