@@ -37,5 +37,13 @@ namespace AlnoNix.Core.Views
             DialogResult = DialogResult.OK;
             Close();
         }
+
+        // Ohne Anmeldung hat das Programm nichts zu zeigen: eine abgebrochene Anmeldung beendet es.
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (DialogResult != DialogResult.OK)
+                Environment.Exit(0);
+        }
     }
 }

@@ -252,6 +252,24 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public FluentDesignFormControl? FluentDesignFormControl { get; set; }
         public ImageOptions IconOptions { get; } = new();
         public AccordionControl? NavigationControl { get; set; }
+
+        // Mono's Application.Exit raises FormClosing again while the form is closing; it is raised once.
+        private bool _closing;
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (_closing)
+                return;
+            _closing = true;
+            try
+            {
+                base.OnFormClosing(e);
+            }
+            finally
+            {
+                _closing = false;
+            }
+        }
     }
 
     // The title bar: its title items as buttons, right-aligned items on the right.

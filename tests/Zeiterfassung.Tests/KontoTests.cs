@@ -65,7 +65,7 @@ public class KontoTests(ServerFixture server) : IDisposable
         Assert.Null(AuthenticationHelper.JWTToken);
         Assert.Null(Settings.Default.Cache);
         Assert.False(Ui.Run(() => main.Visible));
-        Ui.Run(() => again.Close());
+        Ui.Run(() => again.Dispose());
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 using AlnoNix.Core.Views;
 using AlnoNix.Properties;
+using Newtonsoft.Json;
 using Xunit;
 using ZeiterfassungSDK.Authentication;
 
@@ -41,5 +42,25 @@ public class ProgramStartTests(ServerFixture server) : IDisposable
         main = Ui.StartProgram();
         await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
         Assert.Empty(Application.OpenForms.OfType<Frm_Login>());
+    }
+
+    [Fact]
+    public async Task A_cached_token_the_server_no_longer_knows_opens_the_login_and_the_start_goes_on_with_the_new_token()
+    {
+        await server.SignIn();
+        Settings.Default.Cache = JsonConvert.SerializeObject(AuthenticationHelper.JWTToken);
+        server.Store.AccessTokens.Clear();
+        server.Store.RefreshTokens.Clear();
+
+        var main = Ui.StartProgram();
+        var login = await Ui.Open<Frm_Login>();
+        Ui.Run(() =>
+        {
+            Ui.Get<Control>(login, "te_passwort").Text = "anna2026";
+            Ui.Get<Button>(login, "sb_anmelden").PerformClick();
+        });
+
+        await Ui.Until(() => main.Visible && Ui.Get<DevExpress.XtraEditors.LookUpEdit>(main, "lue_buchungsgrund").Properties.DataSource != null);
+        Assert.Contains(AuthenticationHelper.JWTToken!.JwtToken, server.Store.AccessTokens.Keys);
     }
 }

@@ -11,13 +11,16 @@ public delegate void RequestStateEventHandler();
 /// <summary>
 /// Runs the repositories' requests in the background against Configuration.API_ENDPOINT with the
 /// signed-in user's token. A 401 refreshes the token once and sends again; a failed answer raises
-/// RestException. RestResponse holds every answer of the server and stays null when none came;
-/// Processed is set last, in every case.
+/// RestException. A refused refresh signs the user out on the thread that sent the request, and a new
+/// sign-in there sends the request again. RestResponse holds every answer of the server and stays null
+/// when none came; Processed is set last, in every case.
 /// </summary>
 public static class RequestHandler
 {
     private const int DefaultTimeout = 30000;
     private static int _running;
+    private static readonly object _signOutLock = new();
+    private static Task _signOut = Task.CompletedTask;
 
     public static event RestExceptionEventHandler? RestException;
     public static event RequestStateEventHandler? RequestPending;
@@ -35,6 +38,7 @@ public static class RequestHandler
     {
         if (Interlocked.Increment(ref _running) == 1)
             RequestPending?.Invoke();
+        var sender = SynchronizationContext.Current ?? new SynchronizationContext();
         Task.Run(async () =>
         {
             try
@@ -43,8 +47,8 @@ public static class RequestHandler
                 var response = await Execute(rObj.RestRequest);
                 if (response.StatusCode == HttpStatusCode.Unauthorized && await AuthenticationService.RefreshToken() != null)
                     response = await Execute(rObj.RestRequest);
-                else if (response.StatusCode == HttpStatusCode.Unauthorized && AuthenticationHelper.JWTToken != null)
-                    _ = AuthenticationHelper.Instance.Deauthenticate();
+                else if (response.StatusCode == HttpStatusCode.Unauthorized && await SignOut(sender))
+                    response = await Execute(rObj.RestRequest);
 
                 if (response.StatusCode != 0)
                 {
@@ -65,6 +69,35 @@ public static class RequestHandler
                 rObj.Processed = true;
             }
         });
+    }
+
+    /// <summary>
+    /// Signs the user out on the sender's thread, where the program asks for a new sign-in, once for
+    /// all requests refused meanwhile; true when a user is signed in again.
+    /// </summary>
+    private static async Task<bool> SignOut(SynchronizationContext sender)
+    {
+        lock (_signOutLock)
+            if (_signOut.IsCompleted && AuthenticationHelper.JWTToken != null)
+            {
+                var done = new TaskCompletionSource<bool>();
+                sender.Post(async _ =>
+                {
+                    // Mono runs a posted callback without the context, so the awaits below would leave the thread.
+                    SynchronizationContext.SetSynchronizationContext(sender);
+                    try
+                    {
+                        await AuthenticationHelper.Instance.Deauthenticate();
+                    }
+                    finally
+                    {
+                        done.SetResult(true);
+                    }
+                }, null);
+                _signOut = done.Task;
+            }
+        await _signOut;
+        return AuthenticationHelper.JWTToken != null;
     }
 
     private static async Task<RestResponse> Execute(RestRequest request)
