@@ -1,6 +1,7 @@
 using AlnoNix.Core.Views;
 using AlnoNix.Core.Views.Auswahlmasken;
 using AlnoNix.Helper;
+using AlnoNix.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -84,6 +85,28 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
         Assert.Equal(new[] { "A-1001", "A-1002" }, shown.Select(x => x.Auftrag!.Auftragsnummer));
         Assert.All(shown, x => Assert.NotEqual(0, x.Id));
         Assert.Equal(0, Ui.Run(() => Ui.Get<TextEdit>(page, "te_verbleibend").EditValue));
+    }
+
+    [Fact]
+    public async Task The_duration_column_shows_an_order_time_in_each_time_format()
+    {
+        var page = await Open();
+        server.Store.Add("Auftragszeit", new JObject { ["MitarbeiterID"] = 1, ["AuftragID"] = 1, ["Start"] = Tag.AddHours(8), ["Ende"] = Tag.AddHours(11), ["Dauer"] = 180 }, 1);
+        var zeitformat = Settings.Default.Zeitformat;
+        var shown = new List<string>();
+        try
+        {
+            foreach (var format in new[] { 0, 1, 2 })
+            {
+                Settings.Default.Zeitformat = format;
+                Ui.Run(page.RefreshData);
+                await Loaded(page);
+                shown.Add(Ui.Run(() => (string)Ui.Get<DataGridView>(Ui.Get<GridView>(page, "gv_auftragszeiten"), "Grid").Rows.Cast<DataGridViewRow>()
+                    .Single().Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.HeaderText == "Dauer").Value));
+            }
+        }
+        finally { Settings.Default.Zeitformat = zeitformat; }
+        Assert.Equal(new[] { "03:00:00", "180 min", "3.00" }, shown);
     }
 
     [Fact]

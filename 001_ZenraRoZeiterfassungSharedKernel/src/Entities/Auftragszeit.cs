@@ -1,6 +1,9 @@
+using System.Runtime.Serialization;
+using System.Text.Json.Serialization;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Interfaces.Authorize;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Interfaces.Identifier;
+using ZeiterfassungSDK.Core.Classes;
 
 namespace ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 
@@ -54,6 +57,18 @@ public record Auftragszeit : ArchiveableEntityBase, ITendantAuthorizable, IOrder
     /// Dauer der Buchung in Minuten
     /// </summary>
     public int Dauer { get; set; }
+    
+    /// <summary>
+    /// Dauer in Stunden und Minuten, zur Anzeige (nicht im JSON)
+    /// </summary>
+    [JsonIgnore, IgnoreDataMember]
+    public Zeitspanne DauerZeitspanne => new(Dauer);
+    
+    /// <summary>
+    /// Dauer in Industriestunden, zur Anzeige (nicht im JSON)
+    /// </summary>
+    [JsonIgnore, IgnoreDataMember]
+    public IndustrieTimespan DauerIndustrie => new(Dauer);
     
     /// <summary>
     /// Datum des letzten Export-Vorgangs (null wenn noch nicht exportiert)
