@@ -64,6 +64,12 @@ public class TimeRulesTests
     }
 
     [Fact]
+    public void Durations_show_their_sign_and_hours_past_a_day()
+    {
+        Assert.Equal(["-01:30", "25:00"], new[] { -90, 1500 }.Select(x => new Zeitspanne(x).ToString()));
+    }
+
+    [Fact]
     public void The_circular_cursor_wraps_around_both_ways()
     {
         var items = new CircularArray<string>(["a", "b", "c"]);

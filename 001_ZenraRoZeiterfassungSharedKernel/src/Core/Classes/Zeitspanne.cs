@@ -11,5 +11,5 @@ public class Zeitspanne
 
     public TimeSpan TimeSpan { get; set; }
 
-    public override string ToString() => TimeSpan.ToString(@"hh\:mm");
+    public override string ToString() => (TimeSpan < TimeSpan.Zero ? "-" : "") + $"{(int)TimeSpan.Duration().TotalHours:00}:{TimeSpan.Duration():mm}";
 }
