@@ -15,6 +15,8 @@ public class Store
     /// <summary>Live access tokens and refresh tokens, each to its user's id.</summary>
     public Dictionary<string, int> AccessTokens { get; } = new();
     public Dictionary<string, int> RefreshTokens { get; } = new();
+    /// <summary>The last id given per entity: an id is never given twice, not even after a delete.</summary>
+    private readonly Dictionary<string, int> _ids = new(StringComparer.OrdinalIgnoreCase);
 
     public static Store Load(string path) => new(JObject.Parse(File.ReadAllText(path)));
 
@@ -22,6 +24,7 @@ public class Store
     public void Reset(string path)
     {
         Data.RemoveAll();
+        _ids.Clear();
         foreach (var property in JObject.Parse(File.ReadAllText(path)).Properties().ToList())
             Data.Add(property.Name, property.Value);
     }
@@ -49,7 +52,8 @@ public class Store
     public JObject Add(string entity, JObject obj, int mandant)
     {
         var set = Set(entity);
-        obj["Id"] = set.Count == 0 ? 1 : set.Max(x => (int?)x["Id"] ?? 0) + 1;
+        _ids.TryGetValue(entity, out var last);
+        obj["Id"] = _ids[entity] = set.Select(x => (int?)x["Id"] ?? 0).Append(last).Max() + 1;
         obj["MandantID"] = mandant;
         set.Add(obj);
         return obj;

@@ -5,6 +5,7 @@ using Xunit;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZeiterfassungSDK.DependencyInjection;
 using ZeiterfassungSDK.DependencyInjection.Logic;
+using ZeiterfassungSDK.DependencyInjection.Modules.User;
 
 namespace Zeiterfassung.Tests;
 
@@ -96,12 +97,13 @@ public class MobilTests(ServerFixture server)
         server.Reset();
         server.Store.Add("Fehlzeit", new JObject { ["MitarbeiterID"] = 2, ["Datum"] = new DateTime(2026, 3, 10), ["FehlzeitenSchluesselID"] = 1 }, 1);
         server.Store.Add("Fehlzeit", new JObject { ["MitarbeiterID"] = 2, ["Datum"] = new DateTime(2026, 4, 1), ["FehlzeitenSchluesselID"] = 2 }, 1);
+        server.Store.Add("Fehlzeit", new JObject { ["MitarbeiterID"] = 2, ["Datum"] = new DateTime(2026, 5, 4), ["FehlzeitenSchluesselID"] = 1, ["Halbtags"] = true }, 1);
         await App(async app =>
         {
             var zeilen = (await app.GetRequiredService<FehlzeitLogic>().GenerateWebViewDTO(new DateTime(2026, 3, 1)))!;
             Assert.Equal(server.Store.Of("Mitarbeiter", 1).Select(x => (string?)x["Personalnummer"]), zeilen.Select(x => x.PersonalNummer));
             var ben = zeilen.Single(x => x.Name == "Kraus, Ben");
-            Assert.Equal((31, new DateTime(2026, 3, 10), 27m), (ben.Days, Assert.Single(ben.Fehlzeiten).Datum, ben.SourceObject.UrlaubstageVerbleibend));
+            Assert.Equal((31, new DateTime(2026, 3, 10), 26.5m), (ben.Days, Assert.Single(ben.Fehlzeiten).Datum, ben.SourceObject.UrlaubstageVerbleibend));
             Assert.Single(ben[10]!.Fehlzeits);
             Assert.Empty(zeilen.Single(x => x.Name == "Berger, Anna").Fehlzeiten);
         });
@@ -121,6 +123,50 @@ public class MobilTests(ServerFixture server)
             await logic.CheckPersonalzeitStatus();
             await logic.Start();
             Assert.Single(Zeiten());
+        });
+    }
+
+    [Fact]
+    public async Task The_day_reads_the_reset_and_the_weeks_breaks_hold_only_the_callers_times_of_each_day()
+    {
+        server.Reset();
+        // An open time with a break for Ben and for anna, today and yesterday.
+        foreach (var (mitarbeiter, tag) in new[] { (2, 0), (2, -1), (1, -1), (1, 0) })
+        {
+            var zeit = server.Store.Add("Personalzeit", new JObject { ["MitarbeiterID"] = mitarbeiter, ["Start"] = DateTime.Today.AddDays(tag).AddHours(8) }, 1);
+            server.Store.Add("PersonalzeitUnterbrechung", new JObject { ["PersonalzeitID"] = zeit["Id"], ["Dauer"] = 15 }, 1);
+        }
+        await App(async app =>
+        {
+            var logic = app.GetRequiredService<PersonalzeitLogic>();
+            Assert.Single(await logic.GetPersonalzeitsAsync(DateTime.Today));
+            var cache = app.GetRequiredService<CacheLogic>();
+            await cache.Update();
+            Assert.Equal(new[] { "", "", "", "", "", "3", "4" }, cache.LastWeekPersonalzeitUnterbrechungs.Select(x => string.Join(",", x.Select(p => p.PersonalzeitID))));
+            Assert.Single(cache.FehlerhafteZeiten);
+
+            await logic.ResetPZE();
+            Assert.Equal(new[] { 1, 2, 3 }, server.Store.Set("Personalzeit").Select(x => (int)x["Id"]!));
+        });
+    }
+
+    [Fact]
+    public async Task A_time_booked_after_the_newest_was_removed_gets_a_new_id_and_none_of_its_breaks()
+    {
+        server.Reset();
+        await App(async app =>
+        {
+            var logic = app.GetRequiredService<PersonalzeitLogic>();
+            await logic.Start();
+            var (alt, _) = await logic.CheckPersonalzeitStatus();
+            await app.GetRequiredService<PersonalzeitUnterbrechungLogic>().PZEUnterbrechungBuchen();
+            Assert.True(await logic.RemovePersonalzeit(alt));
+
+            await logic.CheckPersonalzeitStatus();
+            await logic.Start();
+            var offen = (await app.GetRequiredService<PersonalzeitService>().GetOffenDTOAsync())!;
+            Assert.NotEqual(alt!.Id, offen.Personalzeit.Id);
+            Assert.Empty(offen.PersonalzeitUnterbrechungs);
         });
     }
 }

@@ -19,7 +19,7 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
     public void Dispose() => Ui.CloseProgram();
 
     /// <summary>
-    /// The page at the day with a personal time 08:00–16:00 and the favourites given, opened the way
+    /// The page at the day with a personal time 08:00–16:00 and the favourites given besides the data file's, opened the way
     /// the menu entry does once the module is licensed; returns when its loads are done.
     /// </summary>
     async Task<Uc_Schnellerfassung> Open(params int[] favoriten)
@@ -66,7 +66,7 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
     [Fact]
     public async Task Save_stores_the_order_times_and_the_reloaded_page_shows_nothing_remaining()
     {
-        var page = await Open(1, 2);
+        var page = await Open(2);
         Assert.Equal(new[] { "A-1001", "A-1002" }, Rows<AuftragFavorit>(page, "gv_auftraege").Select(x => x.Auftrag.Auftragsnummer));
 
         Buchen(page, 0, 240);
@@ -89,7 +89,7 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
     [Fact]
     public async Task Save_with_less_than_the_minimum_share_sends_nothing_and_names_the_minimum()
     {
-        var page = await Open(1);
+        var page = await Open();
         Buchen(page, 0, 240);
 
         var click = Click(() => Ui.Get<SimpleButton>(page, "sb_save").PerformClick());
@@ -105,7 +105,7 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
     [Fact]
     public async Task An_order_picked_in_the_dialog_is_marked_as_favourite_and_unmarked_again()
     {
-        var page = await Open(1);
+        var page = await Open();
         var add = Click(() => Ui.Get<BarButtonItem>(page, "bbi_auftrag_add").PerformClick());
         var picker = await Ui.Open<AWM_Auftrag>();
         var lue = Ui.Get<LookUpEdit>(picker, "lue_auftrag");

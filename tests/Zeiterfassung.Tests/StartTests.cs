@@ -88,12 +88,15 @@ public class StartTests(ServerFixture server) : IDisposable
         Assert.Equal("A-1002", Ui.Run(() => ((Auftrag)auftraege.GetRow(0)!).Auftragsnummer));
         Assert.Equal($"{29m:N1}", Ui.Run(() => Ui.Get<LabelControl>(page, "lb_urlaubstage").Text));
         Assert.Equal("Jahresurlaub: 30 Tage", Ui.Run(() => Ui.Get<LabelControl>(page, "lb_urlaubstage_jahr").Text));
-        Assert.Equal($"{0m:N2}", Ui.Run(() => Ui.Get<LabelControl>(page, "lb_gleitzeit").Text));
+        // Signed in afresh: the month's result as the server works it out, with its time.
+        var stempel = (DateTime)server.Store.Set("Monatsergebnis").Single()["BearbeitetAm"]!;
+        Assert.Equal(($"{1m:N2}", $"Aktualisiert: {stempel:dd.MM.yyyy HH:mm}"), Ui.Run(() => (Ui.Get<LabelControl>(page, "lb_gleitzeit").Text, Ui.Get<LabelControl>(page, "lb_gleitzeit_lastupdate").Text)));
 
+        Zeit(Heute.AddHours(17), Heute.AddHours(18));
         Ui.Run(page.CalcMonatsergebnisAndRefreshData);
 
-        await Ui.Until(() => Ui.Get<LabelControl>(page, "lb_gleitzeit").Text == $"{1m:N2}");
-        var stempel = (DateTime)server.Store.Set("Monatsergebnis").Single()["BearbeitetAm"]!;
+        await Ui.Until(() => Ui.Get<LabelControl>(page, "lb_gleitzeit").Text == $"{2m:N2}");
+        stempel = (DateTime)server.Store.Set("Monatsergebnis").Single()["BearbeitetAm"]!;
         Assert.True(stempel >= vorher);
         await Ui.Until(() => Ui.Get<LabelControl>(page, "lb_gleitzeit_lastupdate").Text == $"Aktualisiert: {stempel:dd.MM.yyyy HH:mm}");
     }
