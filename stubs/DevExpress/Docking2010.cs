@@ -135,10 +135,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         readonly TabbedView _view;
         internal TabbedViewController(TabbedView view) => _view = view;
 
-        // Shows the document (asking QueryControl for its control the first time) and raises DocumentActivated.
+        // Shows and focuses the document (asking QueryControl for its control the first time) and raises DocumentActivated.
         public void Activate(BaseDocument document) => _view.Show(document, true);
 
-        // Shows the document without DocumentActivated.
+        // Shows and focuses the document without DocumentActivated.
         public void Select(BaseDocument document) => _view.Show(document, false);
     }
 
@@ -177,7 +177,11 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             }
             foreach (var d in Documents)
                 if (d.Control != null && d != document) d.Control.Visible = false;
-            if (document.Control != null) document.Control.Visible = true;
+            if (document.Control != null)
+            {
+                document.Control.Visible = true;
+                document.Control.Focus();
+            }
             ActiveDocument = document;
             if (activate) DocumentActivated?.Invoke(this, new DocumentEventArgs(document));
         }

@@ -175,7 +175,7 @@ namespace DevExpress.Utils
     }
 
     // Hidden until ShowBeakForm pops it up in a small tool window at a screen point.
-    public class FlyoutPanel : Panel, ISupportInitialize
+    public class FlyoutPanel : Panel, ISupportInitialize, IMessageFilter
     {
         Form? _popup, _owner;
 
@@ -193,6 +193,7 @@ namespace DevExpress.Utils
                 _owner = (OwnerControl ?? Parent)?.FindForm();
                 _popup = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, ClientSize = Size };
                 _popup.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; _popup.Hide(); } };
+                Application.AddMessageFilter(this);
                 if (OptionsButtonPanel.ShowButtonPanel)
                 {
                     var strip = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 30, FlowDirection = FlowDirection.RightToLeft };
@@ -207,17 +208,29 @@ namespace DevExpress.Utils
                 BringToFront();
                 Visible = true;
             }
-            _popup.Location = screenPos;
+            // Kept on the screen.
+            var area = Screen.FromPoint(screenPos).WorkingArea;
+            _popup.Location = new Point(Math.Max(area.Left, Math.Min(screenPos.X, area.Right - _popup.Width)), Math.Max(area.Top, Math.Min(screenPos.Y, area.Bottom - _popup.Height)));
             if (!_popup.Visible) _popup.Show(_owner);
         }
 
         public void HideBeakForm() => _popup?.Hide();
 
+        // A click elsewhere in the program closes it.
+        public bool PreFilterMessage(ref Message m)
+        {
+            const int LeftDown = 0x201, RightDown = 0x204;
+            if (_popup is { Visible: true } && m.Msg is LeftDown or RightDown && FromHandle(m.HWnd)?.FindForm() != _popup)
+                _popup.Hide();
+            return false;
+        }
+
         // What a click on a button of the button panel does.
         public void PerformClick(IBaseButton button)
         {
-            if (button.Properties.Visible && button.Properties.Enabled)
-                ButtonClick?.Invoke(this, new FlyoutPanelButtonClickEventArgs((BaseButton)button));
+            if (!button.Properties.Visible || !button.Properties.Enabled) return;
+            HideBeakForm();
+            ButtonClick?.Invoke(this, new FlyoutPanelButtonClickEventArgs((BaseButton)button));
         }
 
         public void BeginInit() { }

@@ -247,6 +247,21 @@ namespace DevExpress.XtraEditors
             base.OnValueChanged(eventargs);
             if (!_sync) EditValue = Value;
         }
+
+        // Typing: an empty editor starts from today in its first part at the first digit, and a separator
+        // moves on to the next part.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (char.IsDigit(e.KeyChar) && _value == null)
+            {
+                EditValue = DateTime.Today;
+                OnKeyDown(new KeyEventArgs(Keys.Right));
+            }
+            if (char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar))
+                base.OnKeyPress(e);
+            else
+                OnKeyDown(new KeyEventArgs(Keys.Right));
+        }
     }
 
     public class TimeEdit : DateEdit
@@ -477,7 +492,8 @@ namespace DevExpress.XtraEditors
                 for (int c = 0; c < t.Columns.Count && c <= el.ColumnIndex; c++)
                 {
                     if (c < el.ColumnIndex) x += (int)t.Columns[c].Length.Value;
-                    else { w = (int)t.Columns[c].Length.Value - t.Columns[c].PaddingLeft; x += t.Columns[c].PaddingLeft; }
+                    // A length that is not set is the rest of the row.
+                    else { w = (t.Columns[c].Length.Value > 0 ? (int)t.Columns[c].Length.Value : bounds.Right - x) - t.Columns[c].PaddingLeft; x += t.Columns[c].PaddingLeft; }
                 }
                 for (int r = 0; r < t.Rows.Count && r <= el.RowIndex; r++)
                 {

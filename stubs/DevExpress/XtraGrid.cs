@@ -439,7 +439,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (_focus < 0 || _focus >= Grid.Rows.Count || Grid.Columns.Count == 0) return;
             _filling = true;
-            try { Grid.CurrentCell = Grid.Rows[_focus].Cells[0]; }
+            // A cell of the focused row stays current, so a click on a checkbox edits it.
+            try { if (Grid.CurrentCell?.RowIndex != _focus) Grid.CurrentCell = Grid.Rows[_focus].Cells[0]; }
             catch (InvalidOperationException) { }
             _filling = false;
         }

@@ -1,3 +1,4 @@
+using System.Reflection;
 using AlnoNix.Core.Views;
 using AlnoNix.Core.Views.Eingabemasken;
 using DevExpress.XtraBars;
@@ -27,7 +28,7 @@ public class UrlaubTests(ServerFixture server) : IDisposable
             var grid = Find<DataGridView>(Ui.Get<Control>(form, "gc_urlaubstage"));
             Assert.Equal(3, grid.RowCount);
             Assert.Equal("27", Ui.Get<Label>(form, "lb_urlaubstage_nach_value").Text);
-            grid[grid.Columns.Cast<DataGridViewColumn>().First(x => x.HeaderText == "Halbtags").Index, 2].Value = true;
+            Click(grid, grid.Columns.Cast<DataGridViewColumn>().First(x => x.HeaderText == "Halbtags").Index, 2);
             Assert.Equal($"{27.5m}", Ui.Get<Label>(form, "lb_urlaubstage_nach_value").Text);
             Ui.Get<DevExpress.XtraEditors.MemoEdit>(form, "mem_notiz").EditValue = "Brückentage";
             Ui.Get<Button>(form, "sb_save").PerformClick();
@@ -105,8 +106,8 @@ public class UrlaubTests(ServerFixture server) : IDisposable
     }
 
     /// <summary>
-    /// Starts the program signed in, opens the leave page as Frm_Main does once the module is licensed, shows May 2030
-    /// and selects the days.
+    /// Starts the program signed in, opens the leave page as Frm_Main does once the module is licensed (it shows the
+    /// current week), shows May 2030 and selects the days.
     /// </summary>
     async Task<Uc_Urlaub> Seite(DateTime von, DateTime bis)
     {
@@ -115,6 +116,7 @@ public class UrlaubTests(ServerFixture server) : IDisposable
         var page = await Ui.Until(() => main.uc_UrlaubDocument.Control as Uc_Urlaub);
         await Ui.Until(() => Ui.Get<object>(page, "BeantragbareFehlzeiten") != null && Ui.Get<object>(page, "_currentViewCache") != null);
         var calendar = Ui.Get<SchedulerControl>(page, "sch_calendar");
+        await Ui.Until(() => calendar.Start <= DateTime.Today && DateTime.Today < calendar.Start.AddDays(7));
         Ui.Run(() => calendar.GoToDate(Mai));
         await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Subject == "Tag der Arbeit" && (int)x.LabelKey! == 4));
         Ui.Run(() => calendar.SelectedInterval = new TimeInterval(von, bis.AddDays(1)));
@@ -147,6 +149,15 @@ public class UrlaubTests(ServerFixture server) : IDisposable
             {
                 ["Datum"] = tag, ["MitarbeiterID"] = 1, ["FehlzeitenSchluesselID"] = 1, ["UrlaubsantragID"] = antrag["Id"], ["Fehlzeitstatus"] = status == 2 ? 3 : 1
             }, 1);
+    }
+
+    /// <summary>A left click on the cell, as the mouse gives it.</summary>
+    static void Click(DataGridView grid, int column, int row)
+    {
+        var cell = grid.GetCellDisplayRectangle(column, row, false);
+        var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+        foreach (var name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(grid, [e]);
     }
 
     static T Find<T>(Control parent) where T : Control
