@@ -52,6 +52,7 @@ public class TimeRulesTests
         Assert.Equal(150, TimeHelper.TimeSpanStringToMinutes("02:30"));
         Assert.Equal(-150, TimeHelper.TimeSpanStringToMinutes("-2:30"));
         Assert.Equal(150, TimeHelper.TimeSpanStringToMinutes(new Zeitspanne(150).ToString()));
+        Assert.Equal(["-01:30", "25:00"], new[] { -90, 1500 }.Select(x => new Zeitspanne(x).ToString()));
         Assert.Null(TimeHelper.TimeSpanStringToMinutes("abc"));
 
         Assert.Equal(150, TimeHelper.IndustrieTimespanStringToMinutes("2,50"));
@@ -61,12 +62,6 @@ public class TimeRulesTests
         Assert.Equal(0, TimeHelper.IndustrieTimespanStringToMinutes(""));
         Assert.Null(TimeHelper.IndustrieTimespanStringToMinutes("abc"));
         Assert.Equal(2.5m, new IndustrieTimespan(150).IndustrieMinute);
-    }
-
-    [Fact]
-    public void Durations_show_their_sign_and_hours_past_a_day()
-    {
-        Assert.Equal(["-01:30", "25:00"], new[] { -90, 1500 }.Select(x => new Zeitspanne(x).ToString()));
     }
 
     [Fact]
