@@ -20,13 +20,17 @@ public class Store
 
     public static Store Load(string path) => new(JObject.Parse(File.ReadAllText(path)));
 
-    /// <summary>Back to what the data file holds.</summary>
+    /// <summary>Back to what the data file holds; under the lock the server answers under.</summary>
     public void Reset(string path)
     {
-        Data.RemoveAll();
-        _ids.Clear();
-        foreach (var property in JObject.Parse(File.ReadAllText(path)).Properties().ToList())
-            Data.Add(property.Name, property.Value);
+        var data = JObject.Parse(File.ReadAllText(path));
+        lock (this)
+        {
+            Data.RemoveAll();
+            _ids.Clear();
+            foreach (var property in data.Properties().ToList())
+                Data.Add(property.Name, property.Value);
+        }
     }
 
     /// <summary>

@@ -81,7 +81,7 @@ public class KontoTests(ServerFixture server) : IDisposable
 
         Login(login, "anna", "anna2026");
         await Ui.Until(() => main.Visible && Ui.Get<Label>(main, "lb_user_top").Text == "Berger, Anna");
-        Assert.NotNull(Settings.Default.Cache);
+        await Ui.Until(() => Settings.Default.Cache != null);
     }
 
     [Fact]
@@ -91,8 +91,10 @@ public class KontoTests(ServerFixture server) : IDisposable
         var main = await Ui.StartSignedIn(server);
         Flyout(main, "Passwort ändern");
         var form = await Ui.Open<Frm_ChangePassword>();
-        Task<string> Save(string alt, string neu)
+        async Task<string> Save(string alt, string neu)
         {
+            // The form takes a click again once the last one's message is answered and its handler has enabled it.
+            await Ui.Until(() => Ui.Get<Control>(form, "lc_main").Enabled);
             Ui.Run(() =>
             {
                 Ui.Get<TextEdit>(form, "te_password_old").EditValue = alt;
@@ -100,7 +102,7 @@ public class KontoTests(ServerFixture server) : IDisposable
                 Ui.Get<TextEdit>(form, "te_password_new_repeat").EditValue = neu;
                 form.BeginInvoke(() => Ui.Get<SimpleButton>(form, "sb_save").PerformClick());
             });
-            return Ui.Answer(DialogResult.OK);
+            return await Ui.Answer(DialogResult.OK);
         }
 
         try
@@ -161,7 +163,9 @@ public class KontoTests(ServerFixture server) : IDisposable
 
         var dialog = await Ui.Open<Em_BadRequest>();
         Assert.Equal("Nur das eigene Passwort kann geändert werden", Ui.Get<Label>(dialog, "lb_text").Text);
-        dialog.Invoke(() => dialog.Close());
+        // The dialog runs its own loop on the thread that raised the event; closing it there is only queued.
+        dialog.BeginInvoke(new Action(dialog.Close));
+        await Ui.Until(() => !dialog.Visible);
         Assert.Equal("ben2026", Passwort("ben"));
     }
 }

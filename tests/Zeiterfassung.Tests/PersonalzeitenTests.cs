@@ -23,10 +23,14 @@ public class PersonalzeitenTests(ServerFixture server) : IDisposable
         return main;
     }
 
+    /// <summary>
+    /// Queues a press of the button, as a click does: an answer that comes before the handler waits for it lets the
+    /// handler show its message at once, which the test answers after the press.
+    /// </summary>
     private static void Press(Frm_Main main, int index) => Ui.Run(() =>
     {
         var panel = Ui.Get<WindowsUIButtonPanel>(main, "wui_timectrl");
-        panel.PerformClick(panel.Buttons[index]);
+        main.BeginInvoke(() => panel.PerformClick(panel.Buttons[index]));
     });
 
     private static DevExpress.XtraEditors.ButtonPanel.ButtonProperties Button(Frm_Main main, int index)

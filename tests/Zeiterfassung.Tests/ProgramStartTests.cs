@@ -36,7 +36,8 @@ public class ProgramStartTests(ServerFixture server) : IDisposable
 
         await Ui.Until(() => Ui.Get<DevExpress.XtraBars.BarLargeButtonItem>(main, "blb_Anmeldung").Caption == "Berger, Anna");
         Assert.Equal("anna", AuthenticationHelper.JWTToken!.Username);
-        Assert.NotNull(Settings.Default.Cache);
+        // The program caches the token in the background.
+        await Ui.Until(() => Settings.Default.Cache != null);
 
         // A second start takes the cached token, without the mask.
         main = Ui.StartProgram();

@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using AlnoNix.Core.Views;
 using ZeiterfassungSDK.Authentication;
 using ZeiterfassungSDK.Handler;
@@ -17,39 +18,64 @@ public static class Ui
     private static Control StartLoop()
     {
         Control? loop = null;
+        Exception? failed = null;
         var ready = new ManualResetEventSlim();
         var thread = new Thread(() =>
         {
-            loop = new Control();
-            _ = loop.Handle;
+            // The test host drops what this thread throws, so it is handed to the waiting test.
+            try
+            {
+                loop = new Control();
+                _ = loop.Handle;
+            }
+            catch (Exception e)
+            {
+                failed = e;
+            }
             ready.Set();
-            Application.Run();
+            if (failed == null)
+                Application.Run();
         }) { IsBackground = true };
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
-        ready.Wait();
-        return loop!;
+        if (!ready.Wait(TimeSpan.FromMinutes(1)))
+            throw new TimeoutException("Der UI-Thread hat binnen einer Minute kein Fenster angelegt.");
+        return failed == null ? loop! : throw new InvalidOperationException("Der UI-Thread ist nicht angelaufen.", failed);
     }
 
-    public static T Run<T>(Func<T> func) => (T)Loop.Invoke(func);
+    public static T Run<T>(Func<T> func, [CallerArgumentExpression(nameof(func))] string what = "") => (T)Wait(func, what)!;
 
-    public static void Run(Action action) => Loop.Invoke(action);
+    public static void Run(Action action, [CallerArgumentExpression(nameof(action))] string what = "") => Wait(action, what);
+
+    /// <summary>
+    /// Runs the work on the UI thread and fails when the thread has not done it within a minute, as when the
+    /// work, or what ran before it there, waits for a modal form.
+    /// </summary>
+    private static object? Wait(Delegate work, string what)
+    {
+        if (!Loop.InvokeRequired)
+            return Loop.Invoke(work);
+        var call = Loop.BeginInvoke(work);
+        if (!call.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(1)))
+            throw new TimeoutException($"Der UI-Thread hat binnen einer Minute nicht ausgeführt: {what}");
+        return Loop.EndInvoke(call);
+    }
 
     /// <summary>Waits until the probe, run on the UI thread, gives a value.</summary>
-    public static async Task<T> Until<T>(Func<T?> probe, int seconds = 20) where T : class
+    public static async Task<T> Until<T>(Func<T?> probe, int seconds = 20, [CallerArgumentExpression(nameof(probe))] string what = "") where T : class
     {
         for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; await Task.Delay(50))
             if (Run(probe) is { } value)
                 return value;
-        throw new TimeoutException("Die Oberfläche hat den erwarteten Zustand nicht erreicht.");
+        throw new TimeoutException($"Die Oberfläche hat den erwarteten Zustand binnen {seconds} s nicht erreicht: {what}");
     }
 
-    public static Task Until(Func<bool> condition, int seconds = 20)
-        => Until(() => condition() ? "" : null, seconds);
+    public static Task Until(Func<bool> condition, int seconds = 20, [CallerArgumentExpression(nameof(condition))] string what = "")
+        => Until(() => condition() ? "" : null, seconds, what);
 
     /// <summary>An open form of the type, once it shows.</summary>
     public static Task<T> Open<T>() where T : Form
-        => Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible));
+        => Until(() => Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible), what: $"ein sichtbares {typeof(T).Name}");
 
     /// <summary>A control or field of a form, by its designer name.</summary>
     public static T Get<T>(object owner, string name)
@@ -60,7 +86,7 @@ public static class Ui
     /// </summary>
     public static async Task<string> Answer(DialogResult result)
     {
-        var box = await Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible));
+        var box = await Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible), what: "eine Meldung");
         var text = Run(() =>
         {
             // Mono's message box draws its text itself and keeps it in a field of its own.
@@ -70,7 +96,7 @@ public static class Ui
             return text;
         });
         // Gone before the next box is looked for.
-        await Until(() => !box.Visible || box.IsDisposed);
+        await Until(() => !box.Visible || box.IsDisposed, what: $"die Meldung \"{text}\" geschlossen");
         return text;
     }
 
@@ -97,8 +123,13 @@ public static class Ui
     public static async Task Idle()
     {
         var running = typeof(RequestHandler).GetField("_running", BindingFlags.Static | BindingFlags.NonPublic)!;
+        var end = DateTime.Now.AddSeconds(30);
         for (int still = 0; still < 8; await Task.Delay(50))
+        {
+            if (DateTime.Now > end)
+                throw new TimeoutException("Der RequestHandler hat binnen 30 s nicht aufgehört, Anfragen zu senden.");
             still = (int)running.GetValue(null)! == 0 ? still + 1 : 0;
+        }
         Run(() => { });
     }
 
