@@ -156,16 +156,30 @@ public class KontoTests(ServerFixture server) : IDisposable
     [Fact]
     public async Task A_refused_request_shows_the_servers_message_in_the_bad_request_dialog()
     {
-        var main = await Ui.StartSignedIn(server);
+        await Ui.StartSignedIn(server);
         var request = new RestRequest($"{Configuration.API_ROUTE}Mitarbeiter/ChangePassword", Method.Post)
             .AddJsonBody(new PasswordChangeRequest { MitarbeiterID = 2, PasswordOld = "ben2026", PasswordNew = "neu2026" });
-        RequestHandler.SendRequest(new RestObject(request));
+        T Hold<T>(Func<T?> probe, string what) where T : class
+        {
+            for (var end = DateTime.Now.AddSeconds(20); DateTime.Now < end; Thread.Sleep(50))
+                if (probe() is { } value)
+                    return value;
+            throw new TimeoutException($"Der Dialog hat sich binnen 20 s nicht {what}.");
+        }
 
-        var dialog = await Ui.Open<Em_BadRequest>();
-        Assert.Equal("Nur das eigene Passwort kann geändert werden", Ui.Get<Label>(dialog, "lb_text").Text);
-        // The dialog runs its own loop on the thread that raised the event; closing it there is only queued.
-        dialog.BeginInvoke(new Action(dialog.Close));
-        await Ui.Until(() => !dialog.Visible);
+        // The dialog runs its own loop on the thread that raised the event. Mono's X11 driver has that loop handle
+        // the events of the UI thread's windows as well, and it races the UI thread on them; so the UI thread does
+        // nothing else while the dialog is open.
+        var text = Ui.Run(() =>
+        {
+            RequestHandler.SendRequest(new RestObject(request));
+            var dialog = Hold(() => { lock (Application.OpenForms) return Application.OpenForms.OfType<Em_BadRequest>().FirstOrDefault(x => x.Visible); }, "geöffnet");
+            var text = Ui.Get<Label>(dialog, "lb_text").Text;
+            dialog.BeginInvoke(new Action(dialog.Close));
+            Hold(() => dialog.IsHandleCreated ? null : "", "geschlossen");
+            return text;
+        });
+        Assert.Equal("Nur das eigene Passwort kann geändert werden", text);
         Assert.Equal("ben2026", Passwort("ben"));
     }
 }
