@@ -24,8 +24,8 @@ public class PersonalzeitenTests(ServerFixture server) : IDisposable
     }
 
     /// <summary>
-    /// Queues a press of the button, as a click does: an answer that comes before the handler waits for it lets the
-    /// handler show its message at once, which the test answers after the press.
+    /// Queues the press, as a click does: a quick answer lets the handler show its message at once, and the test
+    /// answers it only after the press.
     /// </summary>
     private static void Press(Frm_Main main, int index) => Ui.Run(() =>
     {
