@@ -152,7 +152,7 @@ public class ZeitenTests(ServerFixture server) : IDisposable
     }
 
     [Fact]
-    public async Task A_personal_time_ending_before_its_start_or_longer_than_17_hours_is_not_saved_and_says_why()
+    public async Task A_personal_time_ending_before_its_start_longer_than_17_hours_or_without_start_is_not_saved_and_says_why()
     {
         server.Reset();
         Personalzeit(8, 12);
@@ -160,11 +160,12 @@ public class ZeitenTests(ServerFixture server) : IDisposable
 
         ClickLater(() => Ui.Get<Button>(zeiten, "sb_pze_add").PerformClick());
         var pze = await Ui.Open<EGM_Personalzeit>();
-        foreach (var (von, bis, grund) in new[] { (13, 12, "Ende darf nicht vor Start liegen."), (6, 24, "Personalzeit muss kürzer als 18 Stunden sein.") })
+        foreach (var (von, bis, grund) in new (int?, int, string)[]
+                 { (13, 12, "Ende darf nicht vor Start liegen."), (6, 24, "Personalzeit muss kürzer als 18 Stunden sein."), (null, 12, "Das Feld 'Start' darf nicht Leer sein.") })
         {
             Ui.Run(() =>
             {
-                Ui.Get<DevExpress.XtraEditors.TimeEdit>(pze, "te_start").EditValue = Tag.AddHours(von);
+                Ui.Get<DevExpress.XtraEditors.TimeEdit>(pze, "te_start").EditValue = von is { } v ? Tag.AddHours(v) : null;
                 Ui.Get<DevExpress.XtraEditors.TimeEdit>(pze, "te_ende").EditValue = Tag.AddHours(bis);
             });
             ClickLater(() => Ui.Get<Button>(pze, "sb_save").PerformClick());

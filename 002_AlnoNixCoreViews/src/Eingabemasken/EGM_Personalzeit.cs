@@ -285,9 +285,9 @@ namespace AlnoNix.Core.Views.Eingabemasken
 
         private void te_start_EditValueChanged(object sender, EventArgs e)
         {
-            // This cast throws if Start is cleared to null, because the event also fires for that
-            // change.
-            DateTime start = (DateTime)te_start.EditValue;
+            // The event also fires when Start is cleared to null, and then there is nothing to
+            // fill.
+            if (te_start.EditValue is not DateTime start) return;
 
             if (te_ende.EditValue == null)
             {
