@@ -354,6 +354,10 @@ namespace AlnoNix.Core.Views
                 {
                     this.BeginInvoke(() =>
                     {
+                        if (this._splashHandle != null)
+                        {
+                            return;
+                        }
                         var options = new OverlayWindowOptions()
                         {
                             AnimationType = WaitAnimationType.Line,
@@ -393,6 +397,15 @@ namespace AlnoNix.Core.Views
             {
                 ZeiterfassungSDK.Helper.PZEHelper.Reset();
                 this.SwitchButtons(isOpen);
+
+                this.Invoke(() =>
+                {
+                    ShutdownBlockReasonDestroy(this.Handle);
+                });
+            }
+            else
+            {
+                this.SwitchButtons(isOpen);
                 if (Settings.Default.MeldungHerunterfahren)
                 {
                     this.Invoke(() =>
@@ -400,15 +413,6 @@ namespace AlnoNix.Core.Views
                         ShutdownBlockReasonCreate(this.Handle, "Offene Personalzeit");
                     });
                 }
-            }
-            else
-            {
-                this.SwitchButtons(isOpen);
-
-                this.Invoke(() =>
-                {
-                    ShutdownBlockReasonDestroy(this.Handle);
-                });
             }
         }
 
