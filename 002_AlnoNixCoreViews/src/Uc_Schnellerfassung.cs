@@ -60,7 +60,7 @@ namespace AlnoNix.Core.Views
             gv_auftragszeiten.RefreshData();
         }
 
-        private List<AuftragFavorit> AuftragFavorits { get; set; }
+        private List<AuftragFavorit> AuftragFavorits { get; set; } = new List<AuftragFavorit>();
         /// <summary>
         /// async void, so callers cannot await it, and a second call can overlap a load still
         /// running.
@@ -113,6 +113,8 @@ namespace AlnoNix.Core.Views
             {
                 gc_auftraege.DataSource = null;
                 gc_auftragszeiten.DataSource = null;
+                gv_auftragszeiten.HideLoadingPanel();
+                gv_auftraege.HideLoadingPanel();
                 return;
             }
 
@@ -415,9 +417,9 @@ namespace AlnoNix.Core.Views
         private async void sb_save_Click(object sender, EventArgs e)
         {
             // Share still open, rounded to whole percent. For example, Gesamt 480 and Verbleibend
-            // 120 give 25, so 75 is distributed. Decimal division throws DivideByZeroException
-            // when Gesamt is 0.
-            var calcPercentage = Math.Round(((decimal)Calc.Verbleibend / Calc.Gesamt) * 100);
+            // 120 give 25, so 75 is distributed. When Gesamt is 0 nothing is open, so the share
+            // counts as fully distributed.
+            var calcPercentage = Calc.Gesamt == 0 ? 0m : Math.Round(((decimal)Calc.Verbleibend / Calc.Gesamt) * 100);
             var distributedPercentage = 100 - calcPercentage;
 
             // MinimumVerteilen is nullable, so a null minimum makes this comparison false and

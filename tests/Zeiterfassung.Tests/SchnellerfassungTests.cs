@@ -126,6 +126,20 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
     }
 
     [Fact]
+    public async Task Save_on_a_day_without_personal_time_names_the_order_time_as_too_much()
+    {
+        var page = await Open();
+        server.Store.Add("Auftragszeit", new JObject { ["MitarbeiterID"] = 1, ["AuftragID"] = 1, ["Start"] = Tag.AddHours(32), ["Ende"] = Tag.AddHours(33), ["Dauer"] = 60 }, 1);
+        Ui.Run(() => Ui.Get<SimpleButton>(page, "sb_tag_forward").PerformClick());
+        await Ui.Until(() => Equals(Ui.Get<TextEdit>(page, "te_gesamt").EditValue, 0) && Rows<Auftragszeit>(page, "gv_auftragszeiten").Count == 1);
+        await Ui.Idle();
+
+        var click = Click(() => Ui.Get<SimpleButton>(page, "sb_save").PerformClick());
+        Assert.Contains("Zu viel Zeit verteilt", await Ui.Answer(DialogResult.OK));
+        await click;
+    }
+
+    [Fact]
     public async Task An_order_picked_in_the_dialog_is_marked_as_favourite_and_unmarked_again()
     {
         var page = await Open();

@@ -13,7 +13,7 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
 {
     #region Fields
 
-    private List<Auftragszeit> _auftragszeits;
+    private List<Auftragszeit> _auftragszeits = new();
     private Auftragszeit _auftragszeit;
     private DateTime _selectedDatum;
     private DateTime _start;
