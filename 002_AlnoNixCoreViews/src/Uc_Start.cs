@@ -110,6 +110,8 @@ namespace AlnoNix.Core.Views
             // With no DTO the grids and labels keep their previous content.
             if (startDTO == null)
             {
+                gv_auftraege.HideLoadingPanel();
+                gv_fehlerhafteTage.HideLoadingPanel();
                 return;
             }
 
