@@ -18,7 +18,7 @@ namespace AlnoNix.Core.Views
     {
         UrlaubDTO? _dto { get; set; }
 
-        List<FehlzeitenSchluessel> BeantragbareFehlzeiten;
+        List<FehlzeitenSchluessel> BeantragbareFehlzeiten = new List<FehlzeitenSchluessel>();
         TimeIntervalCollection _currentViewCache;
 
 
@@ -140,10 +140,10 @@ namespace AlnoNix.Core.Views
                 await LoadDataCalendar();
             }
             //zurückbewegt
-            if (_currentViewCache.Start.AddMonths(-2) <= tic.Start)
+            if (_currentViewCache.Start <= tic.Start)
             {
                 //vorwärtbewegt
-                if (_currentViewCache.End.AddMonths(2) >= tic.End)
+                if (_currentViewCache.End >= tic.End)
                 {
                     return;
                 }

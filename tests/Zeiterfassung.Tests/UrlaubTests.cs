@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraScheduler;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZeiterfassungSDK.Models;
 
 namespace Zeiterfassung.Tests;
@@ -77,6 +78,9 @@ public class UrlaubTests(ServerFixture server) : IDisposable
         var page = await Seite(Mai, Mai);
         var liste = await Antraege(page);
         Assert.Equal(new[] { "Pfingsten", "Sommer" }, Ui.Run(() => liste.Items.Cast<NotificationUrlaubsantrag>().Select(x => x.Notiz).ToList()));
+        var calendar = Ui.Get<SchedulerControl>(page, "sch_calendar");
+        Ui.Run(() => calendar.GoToDate(Mai.AddDays(40)));
+        await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Start == Mai.AddDays(40)));
 
         Ui.Run(() =>
         {
@@ -114,7 +118,7 @@ public class UrlaubTests(ServerFixture server) : IDisposable
         var main = await Ui.StartSignedIn(server);
         Ui.Run(() => main.tabbedView1.Controller.Activate(main.uc_UrlaubDocument));
         var page = await Ui.Until(() => main.uc_UrlaubDocument.Control as Uc_Urlaub);
-        await Ui.Until(() => Ui.Get<object>(page, "BeantragbareFehlzeiten") != null && Ui.Get<object>(page, "_currentViewCache") != null);
+        await Ui.Until(() => Ui.Get<List<FehlzeitenSchluessel>>(page, "BeantragbareFehlzeiten").Count > 0 && Ui.Get<object>(page, "_currentViewCache") != null);
         var calendar = Ui.Get<SchedulerControl>(page, "sch_calendar");
         await Ui.Until(() => calendar.Start <= DateTime.Today && DateTime.Today < calendar.Start.AddDays(7));
         Ui.Run(() => calendar.GoToDate(Mai));
