@@ -345,7 +345,7 @@ namespace AlnoNix.Core.Views
             // gcol_datum
             // 
             this.gcol_datum.Caption = "Buchungszeitpunkt";
-            this.gcol_datum.DisplayFormat.FormatString = "dd-MMM-yyyy hh:mm:ss";
+            this.gcol_datum.DisplayFormat.FormatString = "dd-MMM-yyyy HH:mm:ss";
             this.gcol_datum.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gcol_datum.FieldName = "Start";
             this.gcol_datum.Name = "gcol_datum";
