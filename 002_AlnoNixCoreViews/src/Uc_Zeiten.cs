@@ -186,8 +186,8 @@ namespace AlnoNix.Core.Views
             colIstzeit.FieldName = "IstzeitZeitspanne.TimeSpan";
             colIstzeit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.None;
 
-            gv_root.GroupSummary.Add(DevExpress.Data.SummaryItemType.Sum, "SumPzeZeitspanne.TimeSpan", gv_root.Columns["colKalenderwoche"], "    (PZE: {0:F2})");
-            gv_root.GroupSummary.Add(DevExpress.Data.SummaryItemType.Sum, "SumAzeZeitspanne.TimeSpan", gv_root.Columns["colKalenderwoche"], "    (AZE: {0:F2})");
+            gv_root.GroupSummary.Add(DevExpress.Data.SummaryItemType.Sum, "SumPzeZeitspanne.TimeSpan", gv_root.Columns["colKalenderwoche"], "    (PZE: {0})");
+            gv_root.GroupSummary.Add(DevExpress.Data.SummaryItemType.Sum, "SumAzeZeitspanne.TimeSpan", gv_root.Columns["colKalenderwoche"], "    (AZE: {0})");
         }
 
         private void ApplyConfigurationMinute()
@@ -575,7 +575,12 @@ namespace AlnoNix.Core.Views
         {
             if (gv_root.FocusedRowHandle >= 0)
             {
-                EGM_Personalzeit personalzeit = new EGM_Personalzeit((ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Personalzeit)gv_pze.GetFocusedRow());
+                var pze = (gc_root.FocusedView as ColumnView)?.GetFocusedRow() as MinimalPersonalzeitVM;
+                if (pze == null)
+                {
+                    return;
+                }
+                EGM_Personalzeit personalzeit = new EGM_Personalzeit(pze.PersonalzeitID);
                 personalzeit.ShowDialog();
                 if (personalzeit.DialogResult == DialogResult.OK && personalzeit.OpenSchnellerfassung)
                 {
