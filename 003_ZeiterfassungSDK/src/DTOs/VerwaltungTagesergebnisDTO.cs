@@ -295,7 +295,7 @@ namespace ZeiterfassungSDK.DTOs
         /// <summary>
         /// Innerhalb einer Buchungsperiode wird die Summe der Tagesergebniskonten ermittelt.
         /// </summary>
-        public int SumTagesergebnisKontos => TagesergebnisKontos!.Sum(x => x.Zeit);
+        public int SumTagesergebnisKontos => TagesergebnisKontos?.Sum(x => x.Zeit) ?? 0;
         
         public IndustrieTimespan SumTagesergebnisKontosIndustrie
         {
