@@ -103,7 +103,14 @@ namespace ZeiterfassungSDK.DependencyInjection
 
                 // Takes the server's "message" field for the error text; an empty or unparsable
                 // body falls back to the fixed message.
-                var message = JsonConvert.DeserializeAnonymousType(response?.Content ?? string.Empty, new { message = string.Empty });
+                var message = new { message = string.Empty };
+                try
+                {
+                    message = JsonConvert.DeserializeAnonymousType(response?.Content ?? string.Empty, new { message = string.Empty });
+                }
+                catch (JsonException)
+                {
+                }
 
                 OnLoginException?.Invoke(response, string.IsNullOrEmpty(message?.message) ? "Die Anmeldung ist leider fehlgeschalgen, bitte versuchen Sie es später erneut." : message.message);
                 return null;
