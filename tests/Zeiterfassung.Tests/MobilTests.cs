@@ -42,6 +42,7 @@ public class MobilTests(ServerFixture server)
         {
             var logic = app.GetRequiredService<PersonalzeitLogic>();
             await logic.Start();
+            Assert.True(logic.CurrentOffenePzeDauer >= TimeSpan.Zero);
             var (offen, ok) = await logic.CheckPersonalzeitStatus();
             Assert.True(ok);
             Assert.Equal(offen!.Id, (int)Assert.Single(Zeiten())["Id"]!);

@@ -98,9 +98,9 @@ namespace ZeiterfassungSDK.DependencyInjection.Logic
             startUm.HasValue ? PersonalzeitVerlaufEintragFunktion.Datumsbuchung : PersonalzeitVerlaufEintragFunktion.Kommen);
 
 
-            // Only the flag is set here; the active entry itself stays unset until the next status
-            // check.
+            // The flag and the active entry are both set from the created entry.
             _cacheLogic.IsActive = pze != null;
+            _cacheLogic.ActivePze = pze;
         }
 
         /// <summary>
