@@ -53,7 +53,7 @@ public class PersonalzeitService : AuthenticatedCrudServiceBase<Personalzeit, in
     }
     public async Task<List<MinimalPersonalzeitDTO>?> GetPersonalzeit(int Tage)
     {
-        var request = new RestRequest("Tage");
+        var request = new RestRequest($"Personalzeit/view/minimal/tage/{Tage}");
         var response = await RestClient.ExecuteAsync<List<MinimalPersonalzeitDTO>>(request);
         return (response.IsSuccessful) ? (response.Data) : null;
     }
@@ -109,14 +109,14 @@ public class PersonalzeitService : AuthenticatedCrudServiceBase<Personalzeit, in
 
     public async Task<List<VerwaltungAuswertungDTO>?> GetPersonalzeitViewModelVerwaltungsAuswertungByMitarbeiter(int MitarbeiterID)
     {
-        var request = new RestRequest($"MitarbeiterID");
+        var request = new RestRequest($"Personalzeit/view/verwaltung/auswertung/ByMitarbeiter/{MitarbeiterID}");
         var response = await RestClient.ExecuteAsync<List<VerwaltungAuswertungDTO>>(request);
         return (response.IsSuccessful) ? (response.Data) : null;
     }
 
     public async Task<Personalzeit?> ModifyWithoutReset(int key, Personalzeit obj)
     {
-        var request = new RestRequest("key", Method.Put);
+        var request = new RestRequest($"{GetEndpointName()}/noreset/{key}", Method.Put);
         request.AddJsonBody(obj);
         var response = await RestClient.ExecuteAsync<Personalzeit>(request);
         return (response.IsSuccessful) ? response.Data : null;
