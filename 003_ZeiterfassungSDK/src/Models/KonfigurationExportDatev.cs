@@ -11,7 +11,7 @@ namespace ZeiterfassungSDK.Models
         public List<FehlzeitenSchluessel> FehlzeitenSchluessels { get; set; }
 
         [JsonIgnore]
-        public string AbbrFehlzeitenSchluessels { get => string.Join(", ", FehlzeitenSchluessels.Select(x => x.Name)); }
+        public string AbbrFehlzeitenSchluessels { get => FehlzeitenSchluessels == null ? string.Empty : string.Join(", ", FehlzeitenSchluessels.Select(x => x.Name)); }
     }
 
     /// <summary>
