@@ -70,7 +70,7 @@ public class FehlzeitRepository : RepositoryBase<FehlzeitRepository, int, Fehlze
     public async Task<bool> DeleteMany(List<Fehlzeit> Fehlzeits)
     {
         RestObject rObj = new RestObject(
-            new RestRequest(Configuration.API_ROUTE + $"{nameof(Fehlzeit)}/many/{Fehlzeits}", Method.Delete), false);
+            new RestRequest(Configuration.API_ROUTE + $"{nameof(Fehlzeit)}/many", Method.Delete), false);
         rObj.RestRequest.AddJsonBody(Fehlzeits);
 
         RequestHandler.SendRequest(rObj);
