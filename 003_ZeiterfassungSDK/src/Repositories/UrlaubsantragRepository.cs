@@ -63,8 +63,10 @@ namespace ZeiterfassungSDK.Repositories
         /// </summary>
         public async Task<bool> Accept(int UrlaubsantragID)
         {
-            // If the lookup returns null, reading antrag.Fehlzeits throws NullReferenceException.
+            // If the lookup returns null, nothing is posted and false is returned.
             UrlaubsAntragDTO antrag = await GetUrlaubsAntragDTO(UrlaubsantragID);
+            if (antrag == null)
+                return false;
             UrlaubsantragConfirmRequest req = new UrlaubsantragConfirmRequest()
             {
                 Fehlzeits = antrag.Fehlzeits,
@@ -79,6 +81,8 @@ namespace ZeiterfassungSDK.Repositories
         public async Task<bool> Decline(int UrlaubsantragID)
         {
             UrlaubsAntragDTO antrag = await GetUrlaubsAntragDTO(UrlaubsantragID);
+            if (antrag == null)
+                return false;
             UrlaubsantragConfirmRequest req = new UrlaubsantragConfirmRequest()
             {
                 Fehlzeits = antrag.Fehlzeits,
