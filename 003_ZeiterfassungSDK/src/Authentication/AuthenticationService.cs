@@ -26,7 +26,14 @@ public static class AuthenticationService
         if (response.IsSuccessful)
             return (AuthenticationHelper.JWTToken = JsonConvert.DeserializeObject<AuthenticateResponse>(response.Content!), null);
 
-        var message = response.StatusCode == 0 ? null : JsonConvert.DeserializeAnonymousType(response.Content ?? string.Empty, new { message = string.Empty })?.message;
+        string? message = null;
+        try
+        {
+            message = response.StatusCode == 0 ? null : JsonConvert.DeserializeAnonymousType(response.Content ?? string.Empty, new { message = string.Empty })?.message;
+        }
+        catch (JsonException)
+        {
+        }
         return (null, string.IsNullOrEmpty(message) ? "Die Anmeldung ist leider fehlgeschlagen, bitte versuchen Sie es später erneut." : message);
     }
 
