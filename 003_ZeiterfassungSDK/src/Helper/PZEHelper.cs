@@ -107,7 +107,7 @@ public static class PZEHelper
                 Start = Date != null ? Date.Value : DateTime.Now,
                 BuchungsgrundID = BuchungsgrundID,
                 StatusID = EntityStatus.Active,
-                DeviceID = (int)_activeDevice.ToInt32()
+                DeviceID = _activeDevice.ToInt32()
             };
 
             var x = Date != null
@@ -140,7 +140,7 @@ public static class PZEHelper
                     // time ends the record.
                     item.Ende = Date != null ? Date : DateTime.Now;
                     item.BuchungsgrundID = BuchungsgrundID;
-                    item.DeviceID = (int)_activeDevice.ToInt32();
+                    item.DeviceID = _activeDevice.ToInt32();
 
                     var x = Date != null
                         ? PersonalzeitVerlaufEintragFunktion.Ende_Fehlbuchung

@@ -30,7 +30,7 @@ public class DatevRepository : SingletonBase<DatevRepository>
         // processed.
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -52,7 +52,7 @@ public class DatevRepository : SingletonBase<DatevRepository>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         return rObj.RestResponse is not null;
@@ -77,7 +77,7 @@ public class DatevRepository : SingletonBase<DatevRepository>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

@@ -31,7 +31,7 @@ public class FavoritRepository: RepositoryBase<FavoritRepository, int, Favorit>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -52,7 +52,7 @@ public class FavoritRepository: RepositoryBase<FavoritRepository, int, Favorit>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -73,7 +73,7 @@ public class FavoritRepository: RepositoryBase<FavoritRepository, int, Favorit>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -96,7 +96,7 @@ public class FavoritRepository: RepositoryBase<FavoritRepository, int, Favorit>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         return rObj.RestResponse is not null;

@@ -24,7 +24,7 @@ public class FehlerhafteZeitenRepository : SingletonBase<FehlerhafteZeitenReposi
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

@@ -30,7 +30,7 @@ public class FehlzeitRepository : RepositoryBase<FehlzeitRepository, int, Fehlze
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -53,7 +53,7 @@ public class FehlzeitRepository : RepositoryBase<FehlzeitRepository, int, Fehlze
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -76,7 +76,7 @@ public class FehlzeitRepository : RepositoryBase<FehlzeitRepository, int, Fehlze
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         return rObj.RestResponse is not null;
@@ -96,7 +96,7 @@ public class FehlzeitRepository : RepositoryBase<FehlzeitRepository, int, Fehlze
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -121,7 +121,7 @@ public class FehlzeitRepository : RepositoryBase<FehlzeitRepository, int, Fehlze
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

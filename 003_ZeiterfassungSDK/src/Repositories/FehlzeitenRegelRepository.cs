@@ -26,7 +26,7 @@ public class FehlzeitenRegelRepository : RepositoryBase<FehlzeitenRegelRepositor
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -51,7 +51,7 @@ public class FehlzeitenRegelRepository : RepositoryBase<FehlzeitenRegelRepositor
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

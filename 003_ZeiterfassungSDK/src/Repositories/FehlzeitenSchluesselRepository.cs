@@ -25,7 +25,7 @@ public class FehlzeitenSchluesselRepository : RepositoryBase<FehlzeitenSchluesse
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

@@ -26,7 +26,7 @@ public class ImportRepository : SingletonBase<ImportRepository>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         // Null when no response arrives; the list is taken from the body without a status check.
@@ -50,7 +50,7 @@ public class ImportRepository : SingletonBase<ImportRepository>
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

@@ -25,7 +25,7 @@ namespace ZeiterfassungSDK.Repositories
             RequestHandler.SendRequest(rObj);
             while (!rObj.Processed)
             {
-                await Task.Delay((int)loopDelay);
+                await Task.Delay(loopDelay);
             }
 
             if (rObj.RestResponse is not null)
@@ -48,7 +48,7 @@ namespace ZeiterfassungSDK.Repositories
             RequestHandler.SendRequest(rObj);
             while (!rObj.Processed)
             {
-                await Task.Delay((int)loopDelay);
+                await Task.Delay(loopDelay);
             }
 
             return rObj.RestResponse is not null;

@@ -34,7 +34,7 @@ public class KalenderRepository : RepositoryBase<KalenderRepository, int, Kalend
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)
@@ -61,7 +61,7 @@ public class KalenderRepository : RepositoryBase<KalenderRepository, int, Kalend
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         // Unlike most calls here, this also requires a successful status before returning true.
@@ -81,7 +81,7 @@ public class KalenderRepository : RepositoryBase<KalenderRepository, int, Kalend
         RequestHandler.SendRequest(rObj);
         while (!rObj.Processed)
         {
-            await Task.Delay((int)loopDelay);
+            await Task.Delay(loopDelay);
         }
 
         if (rObj.RestResponse is not null)

@@ -61,7 +61,7 @@ namespace ZeiterfassungSDK.DependencyInjection.Logic
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return (IEnumerator)GetEnumerator();
+            return GetEnumerator();
         }
 
     }

@@ -111,7 +111,7 @@ namespace ZeiterfassungSDK.DependencyInjection.Modules.User
 
             // Any non-success status becomes PasswordChangeStatus.ERROR, so callers always get a
             // status value and never an exception.
-            return response.IsSuccessStatusCode ? (PasswordChangeStatus)response.Data : PasswordChangeStatus.ERROR;
+            return response.IsSuccessStatusCode ? response.Data : PasswordChangeStatus.ERROR;
         }
 
         public async Task<bool> ChangePasswordV2(PasswordChangeRequest obj)
