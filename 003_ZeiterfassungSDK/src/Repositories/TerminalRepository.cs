@@ -78,8 +78,7 @@ namespace ZeiterfassungSDK.Repositories
             request.AddParameter("guid", serial);
             try
             {
-                var response = await client.ExecuteAsync(request);
-                var status = response.StatusCode;
+                await client.ExecuteAsync(request);
             }
             catch (Exception)
             {
