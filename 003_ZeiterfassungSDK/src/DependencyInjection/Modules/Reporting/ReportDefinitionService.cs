@@ -17,7 +17,7 @@ namespace ZeiterfassungSDK.DependencyInjection.Modules.Reporting
     /// </summary>
     public class ReportDefinitionService : AuthenticatedRestClient
     {
-        public ReportDefinitionService(BaseUriConfiguration uriConfiguration, JWTAuthService delegatingHandler, AuthenticationStateService authenticationStateService) : base(uriConfiguration, delegatingHandler, authenticationStateService)
+        public ReportDefinitionService(BaseUriConfiguration uriConfiguration, JWTAuthService jwtAuthService, AuthenticationStateService authenticationStateService) : base(uriConfiguration, jwtAuthService, authenticationStateService)
         {
 
         }

@@ -16,12 +16,12 @@ namespace ZeiterfassungSDK.DependencyInjection.Modules.Reporting
     public class ReportingService : AuthenticatedServiceBase
     {
         
-        private TagesergebnisService qm;
+        private TagesergebnisService _tagesergebnisService;
 
         public ReportingService(AuthenticatedRestClient client, TagesergebnisService tagesergebnisService) : base(client)
         {
 
-            qm = tagesergebnisService;
+            _tagesergebnisService = tagesergebnisService;
         }
 
         #region PDF Reports
@@ -30,7 +30,7 @@ namespace ZeiterfassungSDK.DependencyInjection.Modules.Reporting
         {
             // Hands back whatever the daily result service returns, including null, without
             // checking it.
-            return await qm.GetTagesergebnisViewDruckVerwaltungAsync(MitarbeiterID, date);
+            return await _tagesergebnisService.GetTagesergebnisViewDruckVerwaltungAsync(MitarbeiterID, date);
         }
 
         #endregion

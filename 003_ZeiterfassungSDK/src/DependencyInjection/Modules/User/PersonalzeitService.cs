@@ -27,7 +27,7 @@ public class PersonalzeitService : AuthenticatedCrudServiceBase<Personalzeit, in
         return (response.IsSuccessful) ? (response.Data) : null;
     }
 
-    public async Task<Personalzeit?> Create(Personalzeit personalzeit, PersonalzeitVerlaufEintragFunktion buchungsID)
+    public async Task<Personalzeit?> Create(Personalzeit personalzeit, PersonalzeitVerlaufEintragFunktion funktion)
     {
         var request = new RestRequest($"personalzeit", Method.Post);
         request.AddJsonBody(personalzeit);
@@ -35,7 +35,7 @@ public class PersonalzeitService : AuthenticatedCrudServiceBase<Personalzeit, in
         return (response.IsSuccessful) ? response.Data : null;
     }
 
-    public async Task<Personalzeit?> Modify(Personalzeit personalzeit, PersonalzeitVerlaufEintragFunktion buchungsID)
+    public async Task<Personalzeit?> Modify(Personalzeit personalzeit, PersonalzeitVerlaufEintragFunktion funktion)
     {
         var request = new RestRequest($"personalzeit{$"/{personalzeit.Id}"}", Method.Put);
         request.AddJsonBody(personalzeit);
