@@ -150,8 +150,8 @@ namespace ZeiterfassungSDK.DependencyInjection
             services.AddSingleton<ReportDefinitionService>();
             services.AddSingleton<ReportTemplateService>();
 
-            // ReportDefinitionService is now listed twice. Resolving a single instance uses this
-            // later entry, while resolving an IEnumerable returns both.
+            // ReportDefinitionService is listed twice. Resolving a single instance uses this later
+            // entry, while resolving an IEnumerable returns both.
             services.AddSingleton<ReportDefinitionService>();
             services.AddSingleton<AuswertungService>();
             return services;

@@ -20,9 +20,8 @@ namespace ZeiterfassungSDK.Repositories
     {
         public async Task<List<VerwaltungAuftragszeitDTO>> GetViewModel(string filter, string value)
         {
-            // The second constructor argument true is passed only here in the files shown; filter
-            // and value are placed into the path unescaped, so an empty value leaves a blank path
-            // segment.
+            // Filter and value are placed into the path unescaped, so an empty value leaves a blank
+            // path segment.
             RestObject rObj = new(new RestRequest($"{Configuration.API_ROUTE}Auftragszeit/view/verwaltung/{filter}/{value}"), true);
             RequestHandler.SendRequest(rObj);
             while (!rObj.Processed)

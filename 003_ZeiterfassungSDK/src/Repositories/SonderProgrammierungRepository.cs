@@ -9,7 +9,7 @@ using SonderProgrammierung = ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.
 namespace ZeiterfassungSDK.Repositories
 {
     /// <summary>
-    /// Inherits the base members only; the using lines here are not referenced by this type.
+    /// Inherits the base members only.
     /// </summary>
     public class SonderProgrammierungRepository : RepositoryBase<SonderProgrammierungRepository, int, SonderProgrammierung>
     {
