@@ -5,6 +5,7 @@ using DevExpress.XtraScheduler.Services;
 using DevExpress.XtraScheduler.Services.Implementation;
 using AlnoNix.Core.Views.Eingabemasken;
 using AlnoNix.Domain.Interfaces;
+using ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Enums;
 using ZeiterfassungSDK.Authentication;
@@ -57,13 +58,13 @@ namespace AlnoNix.Core.Views
             {
                 //sortieren
                 //offene 0
-                l.AddRange(a.Where(x => x.Status == 0));
+                l.AddRange(a.Where(x => x.Status == (int)UrlaubAntragStatus.Beantragt));
                 //storniertes 3
-                l.AddRange(a.Where(x => x.Status == 3));
+                l.AddRange(a.Where(x => x.Status == (int)UrlaubAntragStatus.Storniert));
                 //genehmigte 2
-                l.AddRange(a.Where(x => x.Status == 2));
+                l.AddRange(a.Where(x => x.Status == (int)UrlaubAntragStatus.Genehmigt));
                 //abgelehnte 1
-                l.AddRange(a.Where(x => x.Status == 1));
+                l.AddRange(a.Where(x => x.Status == (int)UrlaubAntragStatus.Abgelehnt));
             }
 
             ilbc_antraege.DataSource = l;
@@ -242,7 +243,7 @@ namespace AlnoNix.Core.Views
                     app.End = item.Datum;
                     app.Subject = item.Halbtags ? "(H) " + item.Bezeichnung : item.Bezeichnung;
                     // Label 4 is the colour set aside for public holidays.
-                    app.LabelKey = 4;
+                    app.LabelKey = (int)UrlauberaumtesterEnum.Feiertag;
 
                     sch_calendar.DataStorage.Appointments.Add(app);
                 }
@@ -411,7 +412,7 @@ namespace AlnoNix.Core.Views
                 {
 
                     // Deleting is offered only for requests with status 0.
-                    if (antrag.Status == 0)
+                    if (antrag.Status == (int)UrlaubAntragStatus.Beantragt)
                         bbi_antrag_loeschen.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                     else
                         bbi_antrag_loeschen.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;

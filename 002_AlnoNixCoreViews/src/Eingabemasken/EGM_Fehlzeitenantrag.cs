@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraScheduler;
+using ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZeiterfassungSDK.Authentication;
 using ZeiterfassungSDK.Core.Classes;
@@ -61,7 +62,7 @@ namespace AlnoNix.Core.Views.Eingabemasken
                 // that numbering. An existing entry only blocks a day when its Datum matches
                 // exactly, time included.
                 if (dto.UsersWorkDays.Contains((int)day.DayOfWeek) &&
-                    !AppList.Any(x => (int)x.LabelKey == 4) &&
+                    !AppList.Any(x => (int)x.LabelKey == (int)UrlauberaumtesterEnum.Feiertag) &&
                     !dto.UrlaubEintrags.Where(x => x.MitarbeiterID == AuthenticationHelper.JWTToken.MitarbeiterID && x.Datum == day).Any())
                 {
 
