@@ -188,13 +188,13 @@ namespace AlnoNix.Core.Views
             // Values other than 0, 1 and 2 leave the Dauer column as the designer set it.
             switch (Settings.Default.Zeitformat)
             {
-                case 0:
+                case (int)Enums.Zeitformat.Standard:
                     ApplyConfigurationStandard();
                     break;
-                case 1:
+                case (int)Enums.Zeitformat.Minuten:
                     ApplyConfigurationMinute();
                     break;
-                case 2:
+                case (int)Enums.Zeitformat.Industrieminute:
                     ApplyConfigurationIndustrieminute();
                     break;
             }

@@ -64,9 +64,9 @@ namespace AlnoNix.Core.Views
             // The OptionID is the integer kept in Settings.Zeitformat. For a stored 150 minutes
             // the three formats show 02:30, 150 and 2,50 (150 / 60 = 2.5 hours).
             lue_zeitformat.Properties.DataSource = new List<Option>() {
-                new Option(0, "Standard", "Anzeige in Stunden und Minuten (02:30)."),
-                new Option(1, "Minuten", "Anzeige in Minuten (150)."),
-                new Option(2, "Industrieminuten", "Anzeige in Industrieminuten (2,50). Anzeigefehler durch Rundungsdifferenzen möglich.")
+                new Option((int)Enums.Zeitformat.Standard, "Standard", "Anzeige in Stunden und Minuten (02:30)."),
+                new Option((int)Enums.Zeitformat.Minuten, "Minuten", "Anzeige in Minuten (150)."),
+                new Option((int)Enums.Zeitformat.Industrieminute, "Industrieminuten", "Anzeige in Industrieminuten (2,50). Anzeigefehler durch Rundungsdifferenzen möglich.")
             };
 
             // With OptionID as the value member, EditValue holds the integer id, which is the type
@@ -123,7 +123,7 @@ namespace AlnoNix.Core.Views
         private void lue_zeitformat_EditValueChanged(object sender, System.EventArgs e)
         {
             // An empty selection (NullText is "") is saved as 0, the Standard format.
-            Properties.Settings.Default.Zeitformat = lue_zeitformat.EditValue != null ? Convert.ToInt32(lue_zeitformat.EditValue) : 0 ;
+            Properties.Settings.Default.Zeitformat = lue_zeitformat.EditValue != null ? Convert.ToInt32(lue_zeitformat.EditValue) : (int)Enums.Zeitformat.Standard ;
             Properties.Settings.Default.Save();
         }
 
