@@ -295,7 +295,7 @@ namespace AlnoNix.Core.Views
         {
             if (e.ObjectInfo is DevExpress.XtraScheduler.Drawing.MonthSingleWeekCell mswc)
             {
-                var d = (e.ObjectInfo as DevExpress.XtraScheduler.Drawing.MonthSingleWeekCell).Interval.Start.Date;
+                var d = mswc.Interval.Start.Date;
                 // UsersWorkDays holds DayOfWeek values (Sunday = 0). Cells are not shaded until
                 // _dto has loaded.
                 if (_dto != null && !_dto.UsersWorkDays.Contains((int)d.DayOfWeek))
