@@ -86,8 +86,8 @@ namespace AlnoNix.Core.Views
         {
             // The account needs the "Desktop" role. Without a token the list is empty, so access
             // is denied and the session is ended.
-            bool isAdmin = (ZeiterfassungSDK.Authentication.AuthenticationHelper.JWTToken?.Roles ?? new()).Exists(x => x.Equals("Desktop"));
-            if (!isAdmin)
+            bool hasDesktopRole = (ZeiterfassungSDK.Authentication.AuthenticationHelper.JWTToken?.Roles ?? new()).Exists(x => x.Equals("Desktop"));
+            if (!hasDesktopRole)
             {
                 XtraMessageBox.Show("Dieser Account hat keine Berechtigungen, auf das Programm zuzugreifen.", "Fehler");
                 await ZeiterfassungSDK.Core.Classes.SingletonBase<ZeiterfassungSDK.Authentication.AuthenticationHelper>.Instance.Deauthenticate();
