@@ -243,7 +243,7 @@ namespace AlnoNix.Core.Views
                     app.End = item.Datum;
                     app.Subject = item.Halbtags ? "(H) " + item.Bezeichnung : item.Bezeichnung;
                     // Label 4 is the colour set aside for public holidays.
-                    app.LabelKey = (int)UrlauberaumtesterEnum.Feiertag;
+                    app.LabelKey = (int)UrlaubskalenderLabel.Feiertag;
 
                     sch_calendar.DataStorage.Appointments.Add(app);
                 }

@@ -62,7 +62,7 @@ namespace AlnoNix.Core.Views.Eingabemasken
                 // that numbering. An existing entry only blocks a day when its Datum matches
                 // exactly, time included.
                 if (dto.UsersWorkDays.Contains((int)day.DayOfWeek) &&
-                    !AppList.Any(x => (int)x.LabelKey == (int)UrlauberaumtesterEnum.Feiertag) &&
+                    !AppList.Any(x => (int)x.LabelKey == (int)UrlaubskalenderLabel.Feiertag) &&
                     !dto.UrlaubEintrags.Where(x => x.MitarbeiterID == AuthenticationHelper.JWTToken.MitarbeiterID && x.Datum == day).Any())
                 {
 

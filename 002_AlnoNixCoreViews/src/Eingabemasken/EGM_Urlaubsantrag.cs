@@ -68,7 +68,7 @@ namespace AlnoNix.Core.Views.Eingabemasken
                 if ((dto.UsersWorkDays.Contains((int)day.DayOfWeek)))
                 {
                     //Prüfen, ob dieses Datum mit einem Feiertag belegt ist. 
-                    if (!day_appointments.Any(x => (UrlauberaumtesterEnum)x.LabelKey == UrlauberaumtesterEnum.Feiertag))
+                    if (!day_appointments.Any(x => (UrlaubskalenderLabel)x.LabelKey == UrlaubskalenderLabel.Feiertag))
                     {
                         //Prüfung, ob es einene UrlaubEintrag an diesem Datum gibt, der von demselben User erstellt worden ist. Dann muss es nicht zwingend sein das auch ein Termin existiert.
                         if (!(dto.UrlaubEintrags.Where(x => x.MitarbeiterID == AuthenticationHelper.JWTToken.MitarbeiterID && x.Datum == day).Any()))

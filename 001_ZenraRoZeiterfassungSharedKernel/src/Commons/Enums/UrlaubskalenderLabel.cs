@@ -3,7 +3,7 @@ namespace ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums;
 /// <summary>
 /// Label-Schlüssel der Termine im Urlaubskalender
 /// </summary>
-public enum UrlauberaumtesterEnum
+public enum UrlaubskalenderLabel
 {
     Feiertag = 4
 }
