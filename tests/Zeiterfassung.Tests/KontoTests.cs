@@ -134,12 +134,12 @@ public class KontoTests(ServerFixture server) : IDisposable
             Ui.Run(() =>
             {
                 Ui.Get<ToggleSwitch>(page, "ts_tray").IsOn = true;
-                Ui.Get<LookUpEdit>(page, "lue_zeitformat").EditValue = 2;
+                Ui.Get<LookUpEdit>(page, "lue_zeitformat").EditValue = (int)AlnoNix.Enums.Zeitformat.Industrieminute;
             });
             lock (Settings.Default)
                 Settings.Default.Reload();
             Assert.True(Settings.Default.MinimizeToTray);
-            Assert.Equal(2, Settings.Default.Zeitformat);
+            Assert.Equal((int)AlnoNix.Enums.Zeitformat.Industrieminute, Settings.Default.Zeitformat);
 
             // Closing the window now only hides it.
             Ui.Run(() => main.Close());
@@ -148,7 +148,7 @@ public class KontoTests(ServerFixture server) : IDisposable
         finally
         {
             Settings.Default.MinimizeToTray = false;
-            Settings.Default.Zeitformat = 0;
+            Settings.Default.Zeitformat = (int)AlnoNix.Enums.Zeitformat.Standard;
             Settings.Default.Save();
         }
     }

@@ -122,7 +122,7 @@ public class UrlaubTests(ServerFixture server) : IDisposable
         var calendar = Ui.Get<SchedulerControl>(page, "sch_calendar");
         await Ui.Until(() => calendar.Start <= DateTime.Today && DateTime.Today < calendar.Start.AddDays(7));
         Ui.Run(() => calendar.GoToDate(Mai));
-        await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Subject == "Tag der Arbeit" && (int)x.LabelKey! == 4));
+        await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Subject == "Tag der Arbeit" && (int)x.LabelKey! == (int)ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums.UrlaubskalenderLabel.Feiertag));
         Ui.Run(() => calendar.SelectedInterval = new TimeInterval(von, bis.AddDays(1)));
         return page;
     }
