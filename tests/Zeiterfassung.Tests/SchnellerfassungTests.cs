@@ -96,9 +96,9 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
         var shown = new List<string>();
         try
         {
-            foreach (var format in new[] { AlnoNix.Enums.Zeitformat.Standard, AlnoNix.Enums.Zeitformat.Minuten, AlnoNix.Enums.Zeitformat.Industrieminute })
+            foreach (var format in new[] { (int)AlnoNix.Enums.Zeitformat.Standard, (int)AlnoNix.Enums.Zeitformat.Minuten, (int)AlnoNix.Enums.Zeitformat.Industrieminute })
             {
-                Settings.Default.Zeitformat = (int)format;
+                Settings.Default.Zeitformat = format;
                 Ui.Run(page.RefreshData);
                 await Loaded(page);
                 shown.Add(Ui.Run(() => (string)Ui.Get<DataGridView>(Ui.Get<GridView>(page, "gv_auftragszeiten"), "Grid").Rows.Cast<DataGridViewRow>()

@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraScheduler;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities;
 using ZeiterfassungSDK.Models;
 
@@ -122,7 +123,7 @@ public class UrlaubTests(ServerFixture server) : IDisposable
         var calendar = Ui.Get<SchedulerControl>(page, "sch_calendar");
         await Ui.Until(() => calendar.Start <= DateTime.Today && DateTime.Today < calendar.Start.AddDays(7));
         Ui.Run(() => calendar.GoToDate(Mai));
-        await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Subject == "Tag der Arbeit" && (int)x.LabelKey! == (int)ZenraRo.Zeiterfassung.SharedKernel.Commons.Enums.UrlaubskalenderLabel.Feiertag));
+        await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Subject == "Tag der Arbeit" && (int)x.LabelKey! == (int)UrlaubskalenderLabel.Feiertag));
         Ui.Run(() => calendar.SelectedInterval = new TimeInterval(von, bis.AddDays(1)));
         return page;
     }
