@@ -25,4 +25,23 @@ public class SharedKernelTests
         var pause = Assert.Single(back.PersonalzeitUnterbrechungs!);
         Assert.Equal(("Mittag", 30), (pause.Bezeichnung, pause.Dauer));
     }
+
+    [Fact]
+    public void A_lohnart_linked_with_its_settings_records_prints_hashes_and_compares()
+    {
+        static Lohnart Verknuepft(string nummer)
+        {
+            var lohnart = new Lohnart { Id = 4, Bezeichnung = "Urlaub" };
+            lohnart.LohnartDatevLodas = new LohnartDatevLodas { Id = 1, Lohnart = lohnart, NummerOverride = nummer };
+            lohnart.LohnartDatevLuG = new LohnartDatevLuG { Id = 2, Lohnart = lohnart, FillWert = 8 };
+            return lohnart;
+        }
+
+        var lohnart = Verknuepft("300");
+        Assert.Contains("NummerOverride = 300", lohnart.ToString());
+        Assert.Contains("FillWert = 8", lohnart.ToString());
+        Assert.Equal(lohnart.GetHashCode(), Verknuepft("300").GetHashCode());
+        Assert.Equal(lohnart, Verknuepft("300"));
+        Assert.NotEqual(lohnart, Verknuepft("301"));
+    }
 }

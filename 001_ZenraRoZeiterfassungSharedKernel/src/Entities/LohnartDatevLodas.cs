@@ -1,3 +1,4 @@
+using System.Text;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Interfaces.Identifier;
 
@@ -20,4 +21,23 @@ public record LohnartDatevLodas : EntityBase, IIdentifiable<int>
 	public string? NormalstundenAbzug { get; set; }
 
 	#endregion Properties
+
+	#region Record members
+
+	// The Lohnart points back here, so its record members would call these without end. These
+	// leave the back-reference out.
+
+	public virtual bool Equals(LohnartDatevLodas? other) =>
+		base.Equals(other) && Id == other!.Id && NummerOverride == other.NummerOverride && NormalstundenAbzug == other.NormalstundenAbzug;
+
+	public override int GetHashCode() => (base.GetHashCode(), Id, NummerOverride, NormalstundenAbzug).GetHashCode();
+
+	protected override bool PrintMembers(StringBuilder builder)
+	{
+		base.PrintMembers(builder);
+		builder.Append($", Id = {Id}, NummerOverride = {NummerOverride}, NormalstundenAbzug = {NormalstundenAbzug}");
+		return true;
+	}
+
+	#endregion Record members
 }

@@ -1,3 +1,4 @@
+using System.Text;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Base;
 using ZenraRo.Zeiterfassung.SharedKernel.Domain.Entities.Interfaces.Identifier;
 
@@ -33,4 +34,27 @@ public record LohnartDatevLuG : EntityBase, IIdentifiable<int>
 	public string? NormalstundenAbzug { get; set; }
 
 	#endregion Properties
+
+	#region Record members
+
+	// The Lohnart points back here, so its record members would call these without end. These
+	// leave the back-reference out.
+
+	public virtual bool Equals(LohnartDatevLuG? other) =>
+		base.Equals(other) && Id == other!.Id && FillKalendertag == other.FillKalendertag && Ausfallschluessel == other.Ausfallschluessel
+		&& NummerOverride == other.NummerOverride && FillStundenanzahl == other.FillStundenanzahl && FillTagesanzahl == other.FillTagesanzahl
+		&& FillWert == other.FillWert && NormalstundenAbzug == other.NormalstundenAbzug;
+
+	public override int GetHashCode() =>
+		(base.GetHashCode(), Id, FillKalendertag, Ausfallschluessel, NummerOverride, FillStundenanzahl, FillTagesanzahl, FillWert, NormalstundenAbzug).GetHashCode();
+
+	protected override bool PrintMembers(StringBuilder builder)
+	{
+		base.PrintMembers(builder);
+		builder.Append($", Id = {Id}, FillKalendertag = {FillKalendertag}, Ausfallschluessel = {Ausfallschluessel}, NummerOverride = {NummerOverride}");
+		builder.Append($", FillStundenanzahl = {FillStundenanzahl}, FillTagesanzahl = {FillTagesanzahl}, FillWert = {FillWert}, NormalstundenAbzug = {NormalstundenAbzug}");
+		return true;
+	}
+
+	#endregion Record members
 }
