@@ -171,17 +171,33 @@ public class SchnellerfassungTests(ServerFixture server) : IDisposable
     }
 
     [Fact]
-    public void Calc_keeps_end_duration_and_share_consistent()
+    public void Calc_keeps_end_duration_and_share_consistent_and_names_each_change()
     {
         var aze = new Auftragszeit { Start = Tag.AddHours(8), Ende = Tag.AddHours(10), Dauer = 120 };
         var calc = new SchnellerfassungCalc { SelectedDatum = Tag, Gesamt = 480, Auftragszeits = new() { aze } };
+        var changed = new List<string>();
+        calc.PropertyChanged += (s, e) => changed.Add(e.PropertyName!);
         calc.Auftragszeit = aze;
+        Assert.Contains("Prozent", changed);
 
+        changed.Clear();
         calc.Dauer = 240;
         Assert.Equal((Tag.AddHours(12), 50), (calc.Ende, calc.Prozent));
         Assert.Equal(Tag.AddHours(12), aze.Ende);
+        Assert.Contains("Prozent", changed);
 
+        changed.Clear();
         calc.Ende = Tag.AddHours(14);
         Assert.Equal((360, 75, 360, 120), (calc.Dauer, calc.Prozent, aze.Dauer, calc.Verbleibend));
+        Assert.Equal(new[] { "Ende", "Dauer", "Prozent" }, changed);
+
+        // A time of day alone is placed on the day and capped at Start plus Gesamt.
+        calc.Ende = new DateTime(1, 1, 1, 17, 0, 0);
+        Assert.Equal((Tag.AddHours(16), 480, 100), (calc.Ende, calc.Dauer, calc.Prozent));
+
+        // A cleared selection leaves no entry to edit.
+        calc.Auftragszeit = null;
+        calc.Dauer = 60;
+        Assert.Equal(480, aze.Dauer);
     }
 }

@@ -39,6 +39,14 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
         {
             Auftragszeit az = value;
 
+            // A cleared selection leaves no current entry, which the other setters skip.
+            if (az is null)
+            {
+                _auftragszeit = null;
+                OnPropertyChanged("Auftragszeit");
+                return;
+            }
+
             // Fields are set directly, so loading an entry never caps or recalculates Ende or
             // Dauer. A missing Ende falls back to midnight of the selected day.
             _start = az.Start;
@@ -53,6 +61,7 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
             OnPropertyChanged("Start");
             OnPropertyChanged("Ende");
             OnPropertyChanged("Dauer");
+            OnPropertyChanged("Prozent");
 
         }
     }
@@ -140,19 +149,18 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
                 return;
 
             DateTime ende = value;
-            // Ende may not lie later than Start plus Gesamt. With Start 8:00 and Gesamt 120, an
-            // entry of 11:00 becomes 10:00.
-            ende = ende <= _start.AddMinutes(_gesamt) ? ende : _start.AddMinutes(_gesamt);
 
+            // Year 1 means the value carries only a time of day. It is placed on the selected
+            // date first, so the cap below applies to it too.
             if (ende.Year == 1)
             {
                 DateTime date = _selectedDatum;
-                _ende = new DateTime(date.Year, date.Month, date.Day, ende.Hour, ende.Minute, 0);
-                _auftragszeit.Ende = _ende;
-
-                this.OnPropertyChanged("Ende");
-                return;
+                ende = new DateTime(date.Year, date.Month, date.Day, ende.Hour, ende.Minute, 0);
             }
+
+            // Ende may not lie later than Start plus Gesamt. With Start 8:00 and Gesamt 120, an
+            // entry of 11:00 becomes 10:00.
+            ende = ende <= _start.AddMinutes(_gesamt) ? ende : _start.AddMinutes(_gesamt);
 
             _ende = ende;
 
@@ -160,6 +168,8 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
             CalcDauer();
 
             this.OnPropertyChanged("Ende");
+            this.OnPropertyChanged("Dauer");
+            this.OnPropertyChanged("Prozent");
         }
     }
 
@@ -194,6 +204,7 @@ public class SchnellerfassungCalc : INotifyPropertyChanged
             CalcAzePercentage();
 
             this.OnPropertyChanged("Dauer");
+            this.OnPropertyChanged("Prozent");
         }
     }
 
