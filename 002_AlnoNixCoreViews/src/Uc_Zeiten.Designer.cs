@@ -404,7 +404,7 @@ namespace AlnoNix.Core.Views
             this.gv_root.GroupCount = 1;
             this.gv_root.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SumAze", null, "(AZE: {0})"),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SumPZE", null, "(PZE: {1})")});
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SumPZE", null, "(PZE: {0})")});
             this.gv_root.Name = "gv_root";
             this.gv_root.OptionsBehavior.AutoExpandAllGroups = true;
             this.gv_root.OptionsBehavior.Editable = false;
