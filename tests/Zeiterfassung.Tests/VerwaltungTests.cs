@@ -44,6 +44,8 @@ public class VerwaltungTests(ServerFixture server)
         {
             var read = await provider.GetRequiredService<MitarbeiterService>().GetAllByMonthAsync(DateTime.Today);
             Assert.Contains(read, x => x!.Id == created.Id && x.Nachname == "Conrad" && x.Password == null);
+            var ausweise = await provider.GetRequiredService<AusweisService>().GetAllByMitarbeiter(new Ausweis { MitarbeiterID = 1 });
+            Assert.Contains(ausweise, x => x.Ausweisnummer == "04A1B2C3");
         }
         finally
         {

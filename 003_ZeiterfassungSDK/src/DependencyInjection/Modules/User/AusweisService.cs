@@ -46,7 +46,7 @@ public class AusweisService : AuthenticatedCrudServiceBase<Ausweis, int>
             new RestClient(_baseUriConfiguration.ApiUri);
 
         var request =
-            new RestRequest("Ausweis/replace", Method.Post);
+            new RestRequest($"Ausweis/ByMitarbeiter/{ausweis.MitarbeiterID}");
 
         var response =
             await RestClient.ExecuteAsync<List<Ausweis>>(request);
