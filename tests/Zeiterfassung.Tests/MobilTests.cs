@@ -77,6 +77,9 @@ public class MobilTests(ServerFixture server)
             Assert.Equal(new DateTime(2025, 12, 29), woche.FirstDayOfWeek);
             Assert.Equal([4m, 0m, 0m, 1.5m, 0m, 0m, 0m], woche.AllDays.Select(x => x!.Ist));
             Assert.Equal(new DateTime(2024, 12, 30), (await overview.GetOverview(1, 2025))!.FirstDayOfWeek);
+            // Without a year, the week is one of this year.
+            var ohneJahr = await app.GetRequiredService<PersonalzeitService>().GetPersonalzeitOverview(10);
+            Assert.Equal(PersonalzeitOverviewLogic.GetMondayOfWeek(DateTime.Today.Year, 10), ohneJahr!.FirstDayOfWeek);
 
             var kultur = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("de-DE");

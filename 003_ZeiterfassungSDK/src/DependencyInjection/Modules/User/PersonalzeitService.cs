@@ -151,9 +151,9 @@ public class PersonalzeitService : AuthenticatedCrudServiceBase<Personalzeit, in
         return (response.IsSuccessful) ? (response.Data) : null;
     }
 
-    public async Task<WeekOverviewDto?> GetPersonalzeitOverview(int kw, int year = 2024, CancellationToken cancellationToken = new CancellationToken())
+    public async Task<WeekOverviewDto?> GetPersonalzeitOverview(int kw, int? year = null, CancellationToken cancellationToken = new CancellationToken())
     {
-        var request = new RestRequest($"{nameof(Personalzeit)}/overview/{kw}/{year}");
+        var request = new RestRequest($"{nameof(Personalzeit)}/overview/{kw}/{year ?? DateTime.Today.Year}");
         var response = await RestClient.ExecuteAsync<WeekOverviewDto>(request, cancellationToken);
         return (response.IsSuccessful) ? (response.Data) : null;
     }
