@@ -122,6 +122,8 @@ public class UrlaubTests(ServerFixture server) : IDisposable
         await Ui.Until(() => Ui.Get<List<FehlzeitenSchluessel>>(page, "BeantragbareFehlzeiten").Count > 0 && Ui.Get<object>(page, "_currentViewCache") != null);
         var calendar = Ui.Get<SchedulerControl>(page, "sch_calendar");
         await Ui.Until(() => calendar.Start <= DateTime.Today && DateTime.Today < calendar.Start.AddDays(7));
+        // The first week loads twice (first fetch and activation); a late one would cover May's.
+        await Ui.Idle();
         Ui.Run(() => calendar.GoToDate(Mai));
         await Ui.Until(() => calendar.DataStorage!.Appointments.Any(x => x.Subject == "Tag der Arbeit" && (int)x.LabelKey! == (int)UrlaubskalenderLabel.Feiertag));
         Ui.Run(() => calendar.SelectedInterval = new TimeInterval(von, bis.AddDays(1)));
